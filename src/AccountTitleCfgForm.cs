@@ -791,6 +791,8 @@ namespace ElnoZo
             DGV_DATA.Tables["AccountTitleCfg"].Columns.Add("費目データＩＤ");
             DGV_DATA.Tables["AccountTitleCfg"].Columns.Add("使用/不使用");
 
+            // Mono は DataGridView のハンドル作成時に自動生成の列を作り直すので、設定する前にハンドルを作っておく
+            IntPtr handle = DGV.Handle;
             DGV.DataSource = this.DGV_DATA;
             DGV.DataMember = "AccountTitleCfg";
 
@@ -978,6 +980,8 @@ namespace ElnoZo
 
                 DGV_DATA.Tables["AccountTitleCfg"].Rows.Add(row);
             }
+            // Mono では行を作り直すと現在行がなくなるので、先頭行を現在行にする
+            if (DGV.CurrentRow == null && DGV.Rows.Count > 0) DGV.CurrentCell = DGV["No", 0];
         }
         #endregion
     }

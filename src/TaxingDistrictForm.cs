@@ -22,6 +22,8 @@ namespace ElnoZo
 
             // The grid builds its columns from this table when it is bound, so the width, sort and
             // visibility settings below have to come after binding.
+            // Mono は DataGridView のハンドル作成時に自動生成の列を作り直すので、設定する前にハンドルを作っておく
+            System.IntPtr handle = DGV.Handle;
             DGV.DataSource = DGV_DATA;
             DGV.DataMember = "TD_C301";
 
@@ -102,6 +104,8 @@ namespace ElnoZo
 
                 DGV_DATA.Tables["TD_C301"].Rows.Add(orow);
             }
+            // Mono では行を作り直すと現在行がなくなるので、先頭行を現在行にする
+            if (DGV.CurrentRow == null && DGV.Rows.Count > 0) DGV.CurrentCell = DGV["No", 0];
         }
     }
 }
