@@ -164,7 +164,8 @@ namespace ElnoZo.Tests
             Assert.Equal("ABC", order(4));
 
             mgr.add(out e, out l, "D", "d", true, true, true, true, true, 0);
-            Assert.Equal(3, mgr.getByOrder(out e, out l, out data, 2, 3) == 0 ? (int)data.id : -1);
+            Assert.Equal(0, mgr.getByOrder(out e, out l, out data, 2, 3));
+            Assert.Equal("D", data.name);
             Assert.Equal(3, mgr.getByOrder(out e, out l, out data, 2, 4));
 
             mgr.getById(out e, out l, out data, 0);
@@ -180,12 +181,7 @@ namespace ElnoZo.Tests
             Assert.False(data.CfgPayable.use);
 
             Assert.Equal(0, mgr.delete(out e, out l, 1));
-            Assert.Equal("CAD", string.Concat(Enumerable.Range(0, 3).Select(i =>
-            {
-                AccountTitleData d;
-                mgr.getByOrder(out e, out l, out d, 2, (uint)i);
-                return d.name;
-            })));
+            Assert.Equal("CAD", order(2));
             Assert.Equal(3, mgr.getById(out e, out l, out data, 1));
         }
     }
