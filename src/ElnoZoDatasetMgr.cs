@@ -44,17 +44,18 @@ namespace ElnoZo
 
             tab.add( out errMsg, out logMsg, 0, "現金", initialBalance, "", 0, 0, 0 );
 
-            // 費目（名称、短縮ID、表示欄 0:収入 1:支出）
+            // 費目（名称、短縮ID）。先頭の INCOME_NUM 個が収入（表示欄 0）、残りが支出（表示欄 1）
+            const int INCOME_NUM = 3;
             string[,] titles = {
-                { "給料", "kyuuryou", "0" }, { "賞与", "syouyo", "0" }, { "その他収入", "sonota", "0" },
-                { "食費", "syokuhi", "1" }, { "日用品", "nitiyou", "1" }, { "住居費", "jyuukyo", "1" },
-                { "水道光熱費", "kounetu", "1" }, { "通信費", "tuusin", "1" }, { "交通費", "koutuu", "1" },
-                { "医療費", "iryou", "1" }, { "教育費", "kyouiku", "1" }, { "娯楽費", "goraku", "1" },
-                { "衣服費", "ifuku", "1" }, { "保険料", "hoken", "1" }, { "税金", "zeikin", "1" },
-                { "雑費", "zappi", "1" } };
+                { "給料", "kyuuryou" }, { "賞与", "syouyo" }, { "その他収入", "sonota" },
+                { "食費", "syokuhi" }, { "日用品", "nitiyou" }, { "住居費", "jyuukyo" },
+                { "水道光熱費", "kounetu" }, { "通信費", "tuusin" }, { "交通費", "koutuu" },
+                { "医療費", "iryou" }, { "教育費", "kyouiku" }, { "娯楽費", "goraku" },
+                { "衣服費", "ifuku" }, { "保険料", "hoken" }, { "税金", "zeikin" },
+                { "雑費", "zappi" } };
             for ( int i = 0; i < titles.GetLength( 0 ); i++ )
             {
-                accountTitle.add( out errMsg, out logMsg, titles[i, 0], titles[i, 1], true, true, true, true, true, int.Parse( titles[i, 2] ) );
+                accountTitle.add( out errMsg, out logMsg, titles[i, 0], titles[i, 1], true, true, true, true, true, ( i < INCOME_NUM ) ? 0 : 1 );
             }
 
             // 振替費目は通常の費目の後ろに置く

@@ -332,11 +332,16 @@ namespace ElnoZo
 
         #region 取引
 
+        //--- 取引データ入力・変更画面（mode 0:入力 1:変更）
+        private void showTransactionForm(int mode, TabData tab, uint id)
+        {
+            new TransactionDataForm(dataset.transaction, dataset.tab, dataset.accountTitle, dataset.taxingDistrict, dataset.companyData,
+                mode, tab.kind, tab.id, id).ShowDialog(this);
+        }
+
         private void menu_input_Click(object sender, EventArgs e)
         {
-            TabData tab = selectedTab();
-            new TransactionDataForm(dataset.transaction, dataset.tab, dataset.accountTitle, dataset.taxingDistrict, dataset.companyData,
-                0, tab.kind, tab.id, 0).ShowDialog(this);
+            showTransactionForm(0, selectedTab(), 0);
         }
 
         private void menu_change_Click(object sender, EventArgs e)
@@ -350,8 +355,7 @@ namespace ElnoZo
             TabData tab;
             uint idTab = uint.Parse(DGV.CurrentRow.Cells[TabCST.RN_ID_TAB].Value.ToString());
             dataset.tab.getById(out errMsg, out logMsg, out tab, idTab);
-            new TransactionDataForm(dataset.transaction, dataset.tab, dataset.accountTitle, dataset.taxingDistrict, dataset.companyData,
-                1, tab.kind, idTab, uint.Parse(DGV.CurrentRow.Cells[TabCST.RN_ID].Value.ToString())).ShowDialog(this);
+            showTransactionForm(1, tab, uint.Parse(DGV.CurrentRow.Cells[TabCST.RN_ID].Value.ToString()));
         }
 
         private void menu_delete_Click(object sender, EventArgs e)
@@ -553,10 +557,10 @@ namespace ElnoZo
             setTabPages(cash.id);
         }
 
-        //--- 選択中の帳簿を左右に移動
-        private void menu_tabLeft_Click(object sender, EventArgs e)
+        //--- 選択中の帳簿を step（-1:左 1:右）だけ移動
+        private void moveTab(int step)
         {
-            int other = tabCtrl.SelectedIndex + (sender == menu_tabLeft ? -1 : 1);
+            int other = tabCtrl.SelectedIndex + step;
             if (other < 0 || other >= tabCtrl.TabCount)
             {
                 return;
@@ -568,9 +572,14 @@ namespace ElnoZo
             setTabPages(id);
         }
 
+        private void menu_tabLeft_Click(object sender, EventArgs e)
+        {
+            moveTab(-1);
+        }
+
         private void menu_tabRight_Click(object sender, EventArgs e)
         {
-            menu_tabLeft_Click(sender, e);
+            moveTab(1);
         }
 
         #endregion
