@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+
+using CompLib;
 
 namespace ElnoZo.Tests
 {
@@ -177,6 +181,64 @@ namespace ElnoZo.Tests
             TabData unused;
             Book.tab.getByOrder(out e, out l, out unused, 3);
             Assert.Equal("", main.tabDeleteCheck(unused));
+        }
+
+        [Fact]
+        public void SpendingPieSumsEachTitleOfTheMonth()
+        {
+            Enter("食費", "0", "100");
+            Enter("雑費", "0", "500", "", "2");
+            Enter("食費", "0", "200", "", "3");
+
+            ChartForm chart = new ChartForm(Book, 2024);
+            chart.Show();
+            Ui.Get<TabControl>(chart, "tabControl1").SelectedTab = Ui.Get<TabPage>(chart, "tabPage_CircularChart");
+            PictureBox pie = Ui.Get<PictureBox>(chart, "pictureBox_CircularChart");
+            ComboBox month = Ui.Get<ComboBox>(chart, "cmBox_CircularChart");
+            Func<Label> noData = () => Ui.Get<Label>(chart, "label_NoData_CircularChart");
+            Func<Button> print = () => Ui.Get<Button>(chart, "btn_print_CircularChart");
+            using (Bitmap bmp = new Bitmap(pie.Width, pie.Height))
+            {
+                month.SelectedIndex = 5;
+                pie.DrawToBitmap(bmp, pie.ClientRectangle);
+                var slices = Ui.Get<List<CircularChartData>>(chart, "dataCircularChart");
+                Assert.Equal(new[] { "雑費:500", "食費:300" }, slices.Select(d => d.label + ":" + d.num).ToArray());
+                Assert.False(noData().Visible);
+                Assert.True(print().Enabled);
+
+                month.SelectedIndex = 6;
+                pie.DrawToBitmap(bmp, pie.ClientRectangle);
+                Assert.True(noData().Visible);
+                Assert.False(print().Enabled);
+            }
+            chart.Close();
+        }
+
+        [Fact]
+        public void OptionsAreKeptForTheNextStart()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(dir, "config"));
+            try
+            {
+                Grid.Columns[TabCST.RN_MEMO].Width = 123;
+                Ui.Get<ToolStripMenuItem>(main, "menu_autoOpen").Checked = true;
+                main.Close();
+
+                using (MainFrom next = new MainFrom())
+                {
+                    next.Show();
+                    Assert.Equal(TabCST.TITLE + " - 我が家", next.Text);
+                    Assert.Equal(123, Ui.Get<DataGridView>(next, "DGV").Columns[TabCST.RN_MEMO].Width);
+                    Assert.True(Ui.Get<ToolStripMenuItem>(next, "menu_autoOpen").Checked);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
+                Directory.Delete(dir, true);
+            }
         }
     }
 }
