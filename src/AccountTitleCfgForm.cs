@@ -127,6 +127,7 @@ namespace ElnoZo
             }
             //　画面を閉じる
             accountTitleCfgForm_C301.Close();
+            accountTitleCfgForm_C301.Dispose();
 
         }
         #endregion
@@ -180,6 +181,7 @@ namespace ElnoZo
             }
             //　画面を閉じる
             accountTitleCfgForm_C351.Close();
+            accountTitleCfgForm_C351.Dispose();
 
         }
         #endregion
@@ -225,6 +227,7 @@ namespace ElnoZo
             }
             //　画面を閉じる
             accountTitleCfgForm_C351.Close();
+            accountTitleCfgForm_C351.Dispose();
         }
         #endregion
 

@@ -296,11 +296,12 @@ namespace ElnoZo
             {
                 string errMsg;
                 string logMsg;
-                accountTitleMgrRef.getByOrder(out errMsg, out logMsg, out Data, state, i);
+                AccountTitleData accountTitleData;
+                accountTitleMgrRef.getByOrder(out errMsg, out logMsg, out accountTitleData, state, i);
 
                 if (MODE == 1)
                 {
-                    if (AccountTitleName == Data.name && id != Data.id)
+                    if (AccountTitleName == accountTitleData.name && id != accountTitleData.id)
                     {
                         MessageBox.Show("同じ名前の費目が存在します。\n別の費目名で登録して下さい", "確認");
                         NameTB.Text = Data.name;
@@ -310,7 +311,7 @@ namespace ElnoZo
                 }
                 else
                 {
-                    if (AccountTitleName == Data.name)
+                    if (AccountTitleName == accountTitleData.name)
                     {
                         MessageBox.Show("同じ名前の費目が存在します。\n別の費目名で登録して下さい", "確認");
                         NameTB.Focus();

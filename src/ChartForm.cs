@@ -323,7 +323,7 @@ namespace ElnoZo
 			StringFormat format = new StringFormat(StringFormatFlags.NoWrap);
 			format.Alignment    = StringAlignment.Center;
 
-			e.Graphics.DrawString(title, fontTitle, new SolidBrush(Color.Blue), rct, format);
+			e.Graphics.DrawString(title, fontTitle, Brushes.Blue, rct, format);
 
 			CircularChart ccDrawer = new CircularChart(dataCircularChart, "円");
 			Font          fontEx   = new Font("MS UI Gothic", 10.5f);
@@ -336,6 +336,11 @@ namespace ElnoZo
 
 			label_NoData_CircularChart.Visible = false;
 			btn_print_CircularChart.Enabled    = true;
+
+			fontTitle.Dispose();
+			format.Dispose();
+			fontEx.Dispose();
+			penFrame.Dispose();
 
 		}
 
@@ -569,7 +574,7 @@ namespace ElnoZo
 			StringFormat format = new StringFormat(StringFormatFlags.NoWrap);
 			format.Alignment    = StringAlignment.Center;
 
-			e.Graphics.DrawString(title, fontTitle, new SolidBrush(Color.Blue), rct, format);
+			e.Graphics.DrawString(title, fontTitle, Brushes.Blue, rct, format);
 
 			LineChart lcDrawer = new LineChart(dataLineChart);
 			Font      fontEx   = new Font("MS UI Gothic", 9);
@@ -581,6 +586,12 @@ namespace ElnoZo
 
 			label_NoData_LineChart.Visible = false;
 			btn_print_LineChart.Enabled    = true;
+
+			fontTitle.Dispose();
+			format.Dispose();
+			fontEx.Dispose();
+			penData1.Dispose();
+			penData3.Dispose();
 		}
 
 		// 印刷ボタンを押したときの処理

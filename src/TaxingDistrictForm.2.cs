@@ -66,6 +66,7 @@ namespace ElnoZo
             }
 
             b.Close();
+            b.Dispose();
         }
 
         //--- 変更ボタン
@@ -102,6 +103,7 @@ namespace ElnoZo
                 }
             }
             f.Close();
+            f.Dispose();
         }
 
         //--- 閉じるボタン

@@ -1139,12 +1139,13 @@ namespace ElnoZo
 		private void texBox_year_TextChanged(object sender, EventArgs e)
 		{
 			string comp = "1234567890";
+			string text = ((TextBox)sender).Text;
 
-			for (int i = 0; i < comp.Length; i++)
+			for (int i = 0; i < text.Length; i++)
 			{
-				if (((TextBox)sender).Text.Contains(comp[i].ToString()) == false)
+				if (comp.Contains(text[i].ToString()) == false)
 				{
-					((TextBox)sender).Text = ((TextBox)sender).Text.Replace(comp[i].ToString(), "");
+					((TextBox)sender).Text = ((TextBox)sender).Text.Replace(text[i].ToString(), "");
 				}
 			}
 		}

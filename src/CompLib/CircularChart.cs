@@ -104,7 +104,7 @@ namespace CompLib
                     // them, and leaves the top edge to the face drawn later.
                     if (ang == ang1Adj)
                         path2.AddLine(point1.X, point1.Y, point1.X, point1.Y + height3D);
-                    else if (nextAng == ang2Adj)
+                    if (nextAng == ang2Adj)
                         path2.AddLine(point1Next.X, point1Next.Y + height3D, point1Next.X, point1Next.Y);
                     else
                         path2.AddLine(point1.X, point1.Y + height3D, point1Next.X, point1Next.Y + height3D);
@@ -112,8 +112,11 @@ namespace CompLib
 
                 // The wall is painted before the top face, so the face covers the wall's upper
                 // edge.
-                graphics.FillPath(new SolidBrush(colorTable[i % colorTable.Count]), path1);
+                using (SolidBrush brush = new SolidBrush(colorTable[i % colorTable.Count]))
+                    graphics.FillPath(brush, path1);
                 graphics.DrawPath(pen, path2);
+                path1.Dispose();
+                path2.Dispose();
 
                 path1 = new GraphicsPath();
                 path2 = new GraphicsPath();
@@ -138,12 +141,16 @@ namespace CompLib
                 }
 
                 // The line back to the centre, together with closing the figure, adds both radial
-                // edges to the outline.
-                path2.AddLine(point1Next, point2);
+                // edges to the outline. A slice with no angle has no edge end, so it adds none.
+                if (ang1 != ang2)
+                    path2.AddLine(point1Next, point2);
                 path2.CloseAllFigures();
 
-                graphics.FillPath(new SolidBrush(colorTable[i % colorTable.Count]), path1);
+                using (SolidBrush brush = new SolidBrush(colorTable[i % colorTable.Count]))
+                    graphics.FillPath(brush, path1);
                 graphics.DrawPath(pen, path2);
+                path1.Dispose();
+                path2.Dispose();
             }
         }
 
@@ -157,17 +164,19 @@ namespace CompLib
                 float boxSize = fontBold.GetHeight(graphics);
                 // Each legend row is spaced at 1.2 times the bold font height, and the colour box
                 // is one line high.
-                graphics.FillRectangle(new SolidBrush(colorTable[i % colorTable.Count]), posX, posY + i * boxSize * 1.2f, boxSize, boxSize);
+                using (SolidBrush brush = new SolidBrush(colorTable[i % colorTable.Count]))
+                    graphics.FillRectangle(brush, posX, posY + i * boxSize * 1.2f, boxSize, boxSize);
                 graphics.DrawRectangle(pen, posX, posY + i * boxSize * 1.2f, boxSize, boxSize);
-                graphics.DrawString(data[i].label, fontBold, new SolidBrush(Color.Black), posX + boxSize * 1.2f, posY + i * boxSize * 1.2f);
+                graphics.DrawString(data[i].label, fontBold, Brushes.Black, posX + boxSize * 1.2f, posY + i * boxSize * 1.2f);
                 // The legend shows the signed amount, even though the slice size used the absolute
                 // value.
                 decimal decVal = data[i].num;
                 // The amount starts after the label's width plus one full-width character, which
                 // acts as a gap.
-                graphics.DrawString(StrConv.toCommaMoney(decVal.ToString()) +labelUnit, font, new SolidBrush(Color.Black), posX + boxSize * 1.2f + graphics.MeasureString(data[i].label + "あ", fontBold).Width, posY + i * boxSize * 1.2f);
+                graphics.DrawString(StrConv.toCommaMoney(decVal.ToString()) +labelUnit, font, Brushes.Black, posX + boxSize * 1.2f + graphics.MeasureString(data[i].label + "あ", fontBold).Width, posY + i * boxSize * 1.2f);
 
             }
+            fontBold.Dispose();
         }
 
     }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Drawing;
 using CompLib;
 using Xunit;
 
@@ -39,6 +41,22 @@ namespace ElnoZo.Tests
             Assert.Equal("1,000", StrConv.toCommaMoney("1,000"));
             Assert.Equal("", StrConv.toCommaMoney(""));
             Assert.Equal("-", StrConv.toCommaMoney("-"));
+        }
+
+        [Fact]
+        public void PieDrawsNothingOutsideItsArea()
+        {
+            // a first slice of zero has no angle: nothing of it may reach outside the pie
+            var data = new List<CircularChartData> { new CircularChartData { label = "a", num = 0 }, new CircularChartData { label = "b", num = 100 } };
+            using (Bitmap bmp = new Bitmap(200, 200))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                g.Clear(Color.White);
+                new CircularChart(data, "円").drawChart(100, 100, 80, 40, 10, Pens.Black, g);
+                for (int x = 0; x < 100; x++)
+                    for (int y = 0; y < 100; y++)
+                        Assert.Equal(Color.White.ToArgb(), bmp.GetPixel(x, y).ToArgb());
+            }
         }
 
         [Fact]

@@ -36,6 +36,31 @@ namespace ElnoZo.Tests
         }
 
         [Fact]
+        public void AccountTitleChangeKeepsTheTitleBeingChanged()
+        {
+            AccountTitleMgr titles = new AccountTitleMgr();
+            titles.add(out e, out l, "食費", "syokuhi", true, true, true, true, true, 1);
+            titles.add(out e, out l, "雑費", "zappi", true, true, true, true, true, 1);
+            AccountTitleCfgForm form = new AccountTitleCfgForm(titles, new TransactionDataMgr());
+            form.Show();
+
+            string edited = null;
+            Ui.Modal(() => Ui.Click(form, "Btn_edit_Click", "Btn_edit"), dialog =>
+            {
+                Ui.Get<TextBox>(dialog, "NameTB").Text = "食料費";
+                Ui.Click(dialog, "Btn_edit_Click", "Btn_edit");
+                // the duplicate check must not replace the title the dialog was opened for
+                edited = Ui.Get<AccountTitleData>(dialog, "Data").name;
+            });
+
+            AccountTitleData data;
+            titles.getById(out e, out l, out data, 0);
+            Assert.Equal("食料費", data.name);
+            Assert.Equal("食費", edited);
+            form.Close();
+        }
+
+        [Fact]
         public void TaxingDistrictDialogGivesBackWhatWasEntered()
         {
             TaxingDistrictMgr taxes = new TaxingDistrictMgr();
