@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Windows.Forms;
 
@@ -5,107 +6,197 @@ namespace ElnoZo
 {
     public partial class TaxingDistrictForm : Form
     {
-        //--- テーブル作成
-        private void NewDataSet()
+        private TaxingDistrictMgr taxingDistrictMgrRef;
+        private TransactionDataMgr transactionDataMgrRef;
+
+        private DataSet DGV_DATA = new DataSet();
+
+
+        public TaxingDistrictForm(TaxingDistrictMgr tax, TransactionDataMgr tran)
         {
-            // Must run once, before DISP, which looks this table up by name; adding a second table
-            // with the same name throws.
-            DGV_DATA.Tables.Add("TD_C301");
+            InitializeComponent();
+            taxingDistrictMgrRef = tax;
 
-            DGV_DATA.Tables["TD_C301"].Columns.Add("No");
-            DGV_DATA.Tables["TD_C301"].Columns.Add("名称");
-            DGV_DATA.Tables["TD_C301"].Columns.Add("短縮ID");
-            DGV_DATA.Tables["TD_C301"].Columns.Add("税率");
-            DGV_DATA.Tables["TD_C301"].Columns.Add("端数計算方法");
+            transactionDataMgrRef = tran;
 
-            DGV_DATA.Tables["TD_C301"].Columns.Add("課税区分データＩＤ");
-
-            // The grid builds its columns from this table when it is bound, so the width, sort and
-            // visibility settings below have to come after binding.
-            // Mono は DataGridView のハンドル作成時に自動生成の列を作り直すので、設定する前にハンドルを作っておく
-            System.IntPtr handle = DGV.Handle;
-            DGV.DataSource = DGV_DATA;
-            DGV.DataMember = "TD_C301";
-
-            DGV.Columns["No"].Width = 40;
-            DGV.Columns["名称"].Width = 150;
-            DGV.Columns["短縮ID"].Width = 150;
-            DGV.Columns["税率"].Width = 100;
-            DGV.Columns["端数計算方法"].Width = 140;
-
-            DGV.Columns["課税区分データＩＤ"].Width = 30;
-
-            //ソート機能を無効化
-            for (int i = 0; i < DGV.Columns.Count; i++)
-            {
-                // Rows must stay in the manager's order, because the up and down buttons swap a
-                // row with the one next to it on screen.
-                DGV.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
-                DGV.Columns[i].HeaderCell.Style.WrapMode = DataGridViewTriState.False;
-            }
-
-            //idの表示内容設定
-            DGV.Columns["課税区分データＩＤ"].Visible = false;
+            // The table has to exist before DISP fills it, so this order matters.
+            NewDataSet();
+            DISP();
         }
 
-        //--- データ表示
-        private void DISP()
+
+        //--- 追加ボタン
+        private void Btn_add_Click(object sender, EventArgs e)
         {
+            DialogResult res;
+            uint i;
+
             TaxingDistrictData data;
-            DataRow orow;
-            string res, accident;
-            uint index, number;
+            data = new TaxingDistrictData();
 
-            string strRound;
+            //追加前に選択行を保持しておく（追加前に選択行がない場合は0とする）
+            i = 0;
 
-            strRound = "";
-
-            // Each call rebuilds every row from the manager, so callers set the selection again
-            // afterwards.
-            DGV_DATA.Tables["TD_C301"].Rows.Clear();
-
-            for (index = 0; index < taxingDistrictMgrRef.count; index++)
+            // With no categories the grid has no current row, so the selection is read only when
+            // the list is not empty.
+            if (taxingDistrictMgrRef.count != 0)
             {
-                //データテーブル作成
-                orow = DGV_DATA.Tables["TD_C301"].NewRow();
-
-                //データ取得
-                taxingDistrictMgrRef.getByOrder(out res, out accident, out data, index);
-
-                //No
-                number = index + 1;
-
-                //端数計算方法を文字に変換
-                switch (data.roundingOff)
-                {
-                    //切り捨て
-                    case 0:
-                        strRound = "切捨て";
-                        break;
-                    //切り上げ
-                    case 1:
-                        strRound = "切上げ";
-                        break;
-                    //四捨五入
-                    case 2:
-                        strRound = "四捨五入";
-                        break;
-                }
-
-                orow["No"] = number.ToString();
-                orow["名称"] = data.name;
-                orow["短縮ID"] = data.keyword;
-                orow["税率"] = data.rate;
-                orow["端数計算方法"] = strRound;
-
-                // This column is hidden, but the handlers read it to pass the category id back to
-                // the manager.
-                orow["課税区分データＩＤ"] = data.id;
-
-                DGV_DATA.Tables["TD_C301"].Rows.Add(orow);
+                i = uint.Parse(DGV.CurrentRow.Index.ToString());
             }
-            // Mono では行を作り直すと現在行がなくなるので、先頭行を現在行にする
-            if (DGV.CurrentRow == null && DGV.Rows.Count > 0) DGV.CurrentCell = DGV["No", 0];
+
+            string accidented, reservation;
+
+            TaxingDistrictForm_C301 b = new TaxingDistrictForm_C301(data, 0);
+            
+            res = b.ShowDialog(this);
+
+            if (res == DialogResult.OK)
+            {
+                //登録データ
+                taxingDistrictMgrRef.add(out accidented, out reservation,
+                    b.TaxingDistrictName, b.TaxingDistrictKeyWord, b.TaxingDistrinctTax, b.TaxingDistrinctRounding);
+                DISP();
+
+                // DISP has rebuilt the grid, so the cursor is put back on the row that was
+                // selected before the add, unless that was the first row.
+                if (i != 0)
+                {
+                    DGV.CurrentCell = DGV["No", (int)i];
+                }
+            }
+
+            b.Close();
+            b.Dispose();
+        }
+
+        //--- 変更ボタン
+        private void Btn_chg_Click(object sender, EventArgs e)
+        {
+            uint i;
+            uint row;
+            DialogResult j;
+            TaxingDistrictData data;
+
+            row = uint.Parse(DGV.CurrentRow.Index.ToString());
+
+            // The id comes from the hidden column rather than the row number, because the manager
+            // looks categories up by id.
+            i = uint.Parse(DGV.SelectedRows[0].Cells["課税区分データＩＤ"].Value.ToString());
+
+            string s, r;
+
+            taxingDistrictMgrRef.getById(out s, out r, out data, i);
+
+            TaxingDistrictForm_C301 f = new TaxingDistrictForm_C301(data, 1);
+
+            j = f.ShowDialog(this);
+
+            if (j == DialogResult.OK)
+            {
+                taxingDistrictMgrRef.change(out s, out r, i,
+                    f.TaxingDistrictName, f.TaxingDistrictKeyWord, f.TaxingDistrinctTax, f.TaxingDistrinctRounding);
+                DISP();
+
+                if (row != 0)
+                {
+                    DGV.CurrentCell = DGV["No", (int)row];
+                }
+            }
+            f.Close();
+            f.Dispose();
+        }
+
+        //--- 閉じるボタン
+        private void Btn_close_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        //--- 項目削除の処理
+        private void Btn_del_Click(object sender, EventArgs e)
+        {
+            //最低一件は登録させておこうね
+            if (DGV.RowCount <= 1)
+            {
+                MessageBox.Show("課税区分は1件以上登録されている必要があります", "確認");
+                return;
+            }
+
+            DialogResult res;
+
+            res = MessageBox.Show("課税区分を削除します。\n宜しいですか？", "確認", MessageBoxButtons.YesNo);
+
+            if (res == DialogResult.No)
+            {
+                return;
+            }
+
+            uint index;
+
+            // The category is deleted by the id in the current row's hidden column.
+            index = uint.Parse(DGV["課税区分データＩＤ", DGV.CurrentRow.Index].Value.ToString());
+
+            string accident, reservation;
+
+            taxingDistrictMgrRef.delete(out accident, out reservation, index);
+            DISP();
+        }
+
+        //--- 前に移動の処理
+        private void Btn_up_Click(object sender, EventArgs e)
+        {
+            uint no, no2;
+            uint id, id2;
+            string accident, reservation;
+
+            int index;
+
+            index = DGV.CurrentRow.Index;
+            no = uint.Parse(index.ToString());
+            // On row 0 this subtraction wraps around to uint.MaxValue, but no2 is used only inside
+            // the guard below.
+            no2 = uint.Parse(DGV.CurrentRow.Index.ToString()) - 1;
+
+            if (no != 0)
+            {
+                id = uint.Parse(DGV.SelectedRows[0].Cells["課税区分データＩＤ"].Value.ToString());
+                id2 = uint.Parse(DGV["課税区分データＩＤ", (int)no2].Value.ToString());
+
+                // Swaps the two categories by id. After DISP the moved item sits at no2, so the
+                // cursor follows it there.
+                taxingDistrictMgrRef.changeOrder(out accident, out reservation, id, id2);
+                DISP();
+
+                DGV.CurrentCell = DGV["No", (int)no2];
+            }
+        }
+
+        //--- 後に移動の処理
+        private void Btn_down_Click(object sender, EventArgs e)
+        {
+            uint no, no2;
+            uint id, id2;
+            string accident, reservation;
+
+            int index;
+
+            index = DGV.CurrentRow.Index;
+
+            no = uint.Parse(index.ToString());
+            no2 = uint.Parse(DGV.CurrentRow.Index.ToString()) + 1;
+
+            // The last row has no lower neighbour to swap with.
+            if (no != taxingDistrictMgrRef.count - 1)
+            {
+                id = uint.Parse(DGV.SelectedRows[0].Cells["課税区分データＩＤ"].Value.ToString());
+                id2 = uint.Parse(DGV["課税区分データＩＤ", (int)no2].Value.ToString());
+
+                taxingDistrictMgrRef.changeOrder(out accident, out reservation, id, id2);
+
+                DISP();
+
+                DGV.CurrentCell = DGV["No", (int)no2];
+            }
         }
     }
 }
