@@ -24,7 +24,7 @@ namespace ElnoZo
 
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
-                Application.Run(new MainFrom());
+                Application.Run(new MainForm());
             }
         }
     }

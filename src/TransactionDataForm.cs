@@ -33,7 +33,7 @@ namespace ElnoZo
 
 		/// <summary>
 		/// InputOrChange 0 opens for a new entry, any other value for editing idChangeData.
-		/// editTabKind picks the labels and title config set. The form's Owner must be a MainFrom,
+		/// editTabKind picks the labels and title config set. The form's Owner must be a MainForm,
 		/// since saving casts Owner to it.
 		/// </summary>
 		public TransactionDataForm(	TransactionDataMgr			transactionDataMgrRef ,TabMgr	tabMgrRef,
@@ -494,7 +494,7 @@ namespace ElnoZo
 					compationTabKind
 					);
 
-				((MainFrom)Owner).DISP();
+				((MainForm)Owner).DISP();
 
 				// After an add the form stays open for the next entry. Date, title and tax are
 				// kept; memo, free item and amounts are reset.
@@ -531,7 +531,7 @@ namespace ElnoZo
 					compationTabKind
 					);
 
-				((MainFrom)Owner).DISP();
+				((MainForm)Owner).DISP();
 
 				this.Close();
 			}

@@ -14,7 +14,7 @@ namespace ElnoZo.Tests
     {
         string e, l;
         readonly string path = Path.GetTempFileName();
-        readonly MainFrom main = new MainFrom();
+        readonly MainForm main = new MainForm();
 
         public FormTests()
         {
@@ -77,7 +77,7 @@ namespace ElnoZo.Tests
         [Fact]
         public void NewBookIsWrittenAndOpensAgain()
         {
-            MainFrom other = new MainFrom();
+            MainForm other = new MainForm();
             Assert.True(other.openBook(path));
             Assert.Equal(TabCST.TITLE + " - 我が家", other.Text);
             Assert.Equal("現金", Ui.Get<TabControl>(other, "tabCtrl").TabPages[0].Text);
@@ -226,7 +226,7 @@ namespace ElnoZo.Tests
                 Ui.Get<ToolStripMenuItem>(main, "menu_autoOpen").Checked = true;
                 main.Close();
 
-                using (MainFrom next = new MainFrom())
+                using (MainForm next = new MainForm())
                 {
                     next.Show();
                     Assert.Equal(TabCST.TITLE + " - 我が家", next.Text);

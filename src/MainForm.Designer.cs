@@ -1,6 +1,6 @@
 namespace ElnoZo
 {
-    partial class MainFrom
+    partial class MainForm
     {
         /// <summary>
         /// 必要なデザイナ変数です。
@@ -268,7 +268,7 @@ namespace ElnoZo
             this.DGV.Size = new System.Drawing.Size(984, 512);
             this.DGV.TabIndex = 2;
             // 
-            // MainFrom
+            // MainForm
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(984, 562);
@@ -277,11 +277,11 @@ namespace ElnoZo
             this.Controls.Add(this.menuStrip1);
             this.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.MainMenuStrip = this.menuStrip1;
-            this.Name = "MainFrom";
+            this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = TabCST.TITLE;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainFrom_FormClosing);
-            this.Load += new System.EventHandler(this.MainFrom_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DGV)).EndInit();

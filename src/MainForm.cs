@@ -11,7 +11,7 @@ namespace ElnoZo
     /// <summary>
     /// メイン画面
     /// </summary>
-    public partial class MainFrom : Form
+    public partial class MainForm : Form
     {
         private ElnoZoDatasetMgr dataset;                   // 開いている帳簿（無ければ null）
         private string filePath = "";                       // 帳簿ファイルのパス
@@ -39,7 +39,7 @@ namespace ElnoZo
             { TabCST.RN_DEPOSITING, TabCST.RN_HIDE }, { TabCST.RN_SALES, TabCST.RN_DEPOSITING },
             { TabCST.RN_STOCKING, TabCST.RN_PAY } };
 
-        public MainFrom()
+        public MainForm()
         {
             InitializeComponent();
 
@@ -592,7 +592,7 @@ namespace ElnoZo
         }
 
         //--- 起動時：オプションを読み込み、列の幅を設定し、前回のファイルを開く
-        private void MainFrom_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             string path = optionFilePath();
             if (File.Exists(path) == false)
@@ -626,7 +626,7 @@ namespace ElnoZo
         }
 
         //--- 終了時：保存を尋ね、オプションを書き込む
-        private void MainFrom_FormClosing(object sender, FormClosingEventArgs e)
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (confirmSave() == false)
             {
