@@ -165,11 +165,11 @@ namespace ElnoZo
                                        out __DUMMY2,
                                        accountTitleCfgForm_C351.AccountTitleName,
                                        accountTitleCfgForm_C351.AccountTitleKeyWord,
-                                       accountTitleCfgForm_C351.AccountTitleCASHChacked,
-                                       accountTitleCfgForm_C351.AccountTitlePETTY_CASHChacked,
-                                       accountTitleCfgForm_C351.AccountTitleCREDITChacked,
-                                       accountTitleCfgForm_C351.AccountTitleCREDIT_SALESChacked,
-                                       accountTitleCfgForm_C351.AccountTitlePAYABLEChacked,
+                                       accountTitleCfgForm_C351.AccountTitleCASHChecked,
+                                       accountTitleCfgForm_C351.AccountTitlePETTY_CASHChecked,
+                                       accountTitleCfgForm_C351.AccountTitleCREDITChecked,
+                                       accountTitleCfgForm_C351.AccountTitleCREDIT_SALESChecked,
+                                       accountTitleCfgForm_C351.AccountTitlePAYABLEChecked,
                                        accountTitleCfgForm_C351.AccountTitleBalanceState);
                 DISP();
                 // cursorRow stays 0 both for an empty list and for the first row; in either case
@@ -216,11 +216,11 @@ namespace ElnoZo
                                           key, 
                                           accountTitleCfgForm_C351.AccountTitleName, 
                                           accountTitleCfgForm_C351.AccountTitleKeyWord, 
-                                          accountTitleCfgForm_C351.AccountTitleCASHChacked, 
-                                          accountTitleCfgForm_C351.AccountTitlePETTY_CASHChacked,
-                                          accountTitleCfgForm_C351.AccountTitleCREDITChacked,
-                                          accountTitleCfgForm_C351.AccountTitleCREDIT_SALESChacked,
-                                          accountTitleCfgForm_C351.AccountTitlePAYABLEChacked,
+                                          accountTitleCfgForm_C351.AccountTitleCASHChecked, 
+                                          accountTitleCfgForm_C351.AccountTitlePETTY_CASHChecked,
+                                          accountTitleCfgForm_C351.AccountTitleCREDITChecked,
+                                          accountTitleCfgForm_C351.AccountTitleCREDIT_SALESChecked,
+                                          accountTitleCfgForm_C351.AccountTitlePAYABLEChecked,
                                           accountTitleCfgForm_C351.AccountTitleBalanceState);
                 DISP();
                 DGV.CurrentCell = DGV["No", (int)cursorRow];

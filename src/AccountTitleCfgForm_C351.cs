@@ -360,7 +360,7 @@ namespace ElnoZo
         /// <summary>
         /// 現金出納帳 有効フラグ出力
         /// </summary>
-        public bool AccountTitleCASHChacked
+        public bool AccountTitleCASHChecked
         {
             get
             {
@@ -370,7 +370,7 @@ namespace ElnoZo
         /// <summary>
         /// 小口現金出納帳 有効フラグ出力
         /// </summary>
-        public bool AccountTitlePETTY_CASHChacked
+        public bool AccountTitlePETTY_CASHChecked
         {
             get
             {
@@ -380,7 +380,7 @@ namespace ElnoZo
         /// <summary>
         /// 当座預金出納帳 有効フラグ出力
         /// </summary>
-        public bool AccountTitleCREDITChacked
+        public bool AccountTitleCREDITChecked
         {
             get
             {
@@ -390,7 +390,7 @@ namespace ElnoZo
         /// <summary>
         /// 売掛帳 有効フラグ出力
         /// </summary>
-        public bool AccountTitleCREDIT_SALESChacked
+        public bool AccountTitleCREDIT_SALESChecked
         {
             get
             {
@@ -400,7 +400,7 @@ namespace ElnoZo
         /// <summary>
         /// 借入金帳 有効フラグ出力
         /// </summary>
-        public bool AccountTitlePAYABLEChacked
+        public bool AccountTitlePAYABLEChecked
         {
             get
             {

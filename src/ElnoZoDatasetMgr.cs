@@ -109,7 +109,7 @@ namespace ElnoZo
         {
             using ( BinaryWriter writeFile = new BinaryWriter( File.Create( filePath ) ) )
             {
-                writeFile.Write( TabCST.TAB_FILE_VIRSION );
+                writeFile.Write( TabCST.TAB_FILE_VERSION );
                 companyData.write( out errMsg, out logMsg, writeFile );
                 tab.write( out errMsg, out logMsg, writeFile );
                 accountTitle.write( out errMsg, out logMsg, writeFile );

@@ -145,7 +145,7 @@ namespace ElnoZo
             this.Lb4.AutoSize = true;
             this.Lb4.Location = new System.Drawing.Point(10, 25);
             this.Lb4.Name = "Lb4";
-            this.Lb4.Text = TabCST.RN_CUTOFFDATA;
+            this.Lb4.Text = TabCST.RN_CUTOFFDATE;
             // 
             // UpDown_cutoffDate
             // 

@@ -23,9 +23,9 @@ namespace ElnoZo
         /// <summary>
         /// Version numbers are unsigned, so they are never negative.
         /// </summary>
-        public const uint TAB_FILE_VIRSION = 100;                                           //取引ファイルのバージョン
-        public const uint DEFAULT_FILE_VIRSION = 100;                                       //初期データファイルのバージョン
-        public const uint OPTION_FILE_VIRSION = 100;                                        //アプリケーションオプションのバージョン
+        public const uint TAB_FILE_VERSION = 100;                                           //取引ファイルのバージョン
+        public const uint DEFAULT_FILE_VERSION = 100;                                       //初期データファイルのバージョン
+        public const uint OPTION_FILE_VERSION = 100;                                        //アプリケーションオプションのバージョン
         /// <summary>
         /// The path begins with a backslash, so it is meant to be appended to a base folder.
         /// Path.Combine treats such a second argument as rooted and drops the base.
@@ -78,7 +78,7 @@ namespace ElnoZo
         public const string RN_NAME = "名称";                                               //【帳簿テーブル】帳簿テーブル「名称」ｶﾗﾑ
         public const string RN_INITIALBALANCE = "初期残高";                                 //【帳簿テーブル】帳簿テーブル「初期残高」ｶﾗﾑ
         public const string RN_TEXT_MEMO = "メモ";                                          //【帳簿テーブル】帳簿テーブル「メモ」ｶﾗﾑ
-        public const string RN_CUTOFFDATA = "締め日";                                       //【帳簿テーブル】帳簿テーブル「締め日」ｶﾗﾑ
+        public const string RN_CUTOFFDATE = "締め日";                                       //【帳簿テーブル】帳簿テーブル「締め日」ｶﾗﾑ
         public const string RN_PAYDATE = "支払・回収日";                                    //【帳簿テーブル】帳簿テーブル「支払・回収日」ｶﾗﾑ
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace ElnoZo
             {
                 //登録データ
                 taxingDistrictMgrRef.add(out accidented, out reservation,
-                    b.TaxingDistrictName, b.TaxingDistrictKeyWord, b.TaxingDistrinctTax, b.TaxingDistrinctRounding);
+                    b.TaxingDistrictName, b.TaxingDistrictKeyWord, b.TaxingDistrictTax, b.TaxingDistrictRounding);
                 DISP();
 
                 // DISP has rebuilt the grid, so the cursor is put back on the row that was
@@ -94,7 +94,7 @@ namespace ElnoZo
             if (j == DialogResult.OK)
             {
                 taxingDistrictMgrRef.change(out s, out r, i,
-                    f.TaxingDistrictName, f.TaxingDistrictKeyWord, f.TaxingDistrinctTax, f.TaxingDistrinctRounding);
+                    f.TaxingDistrictName, f.TaxingDistrictKeyWord, f.TaxingDistrictTax, f.TaxingDistrictRounding);
                 DISP();
 
                 if (row != 0)

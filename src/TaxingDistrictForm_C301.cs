@@ -66,7 +66,7 @@ namespace ElnoZo
         /// <summary>
         /// 税率（%）
         /// </summary>
-        public int TaxingDistrinctTax
+        public int TaxingDistrictTax
         {
             get { return (int)UpDown_tax.Value; }
         }
@@ -74,7 +74,7 @@ namespace ElnoZo
         /// <summary>
         /// 端数計算方法 0:切捨て 1:切上げ 2:四捨五入
         /// </summary>
-        public int TaxingDistrinctRounding
+        public int TaxingDistrictRounding
         {
             get { return cmBox_rounding.SelectedIndex; }
         }

@@ -11,8 +11,8 @@ namespace ElnoZo
 		private System.Windows.Forms.ComboBox cmBox_AccountTitle;
 		private System.Windows.Forms.Label lbl_memo;
 		private System.Windows.Forms.ComboBox cmBox_memo;
-		private System.Windows.Forms.Label lbl_compationTab;
-		private System.Windows.Forms.ComboBox cmBox_compationTab;
+		private System.Windows.Forms.Label lbl_companionTab;
+		private System.Windows.Forms.ComboBox cmBox_companionTab;
 		private System.Windows.Forms.Label lbl_taxingDistrict;
 		private System.Windows.Forms.ComboBox cmBox_taxingDistrict;
 		private System.Windows.Forms.Label lbl_debtor;
@@ -51,8 +51,8 @@ namespace ElnoZo
 			this.cmBox_AccountTitle = new System.Windows.Forms.ComboBox();
 			this.lbl_memo = new System.Windows.Forms.Label();
 			this.cmBox_memo = new System.Windows.Forms.ComboBox();
-			this.lbl_compationTab = new System.Windows.Forms.Label();
-			this.cmBox_compationTab = new System.Windows.Forms.ComboBox();
+			this.lbl_companionTab = new System.Windows.Forms.Label();
+			this.cmBox_companionTab = new System.Windows.Forms.ComboBox();
 			this.lbl_taxingDistrict = new System.Windows.Forms.Label();
 			this.cmBox_taxingDistrict = new System.Windows.Forms.ComboBox();
 			this.lbl_debtor = new System.Windows.Forms.Label();
@@ -152,26 +152,26 @@ namespace ElnoZo
 			this.cmBox_memo.TabIndex = 20;
 			this.cmBox_memo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.input_Control_KeyDown);
 			// 
-			// lbl_compationTab
+			// lbl_companionTab
 			// 
-			this.lbl_compationTab.AutoSize = true;
-			this.lbl_compationTab.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.lbl_compationTab.Location = new System.Drawing.Point(20, 201);
-			this.lbl_compationTab.Name = "lbl_compationTab";
-			this.lbl_compationTab.Size = new System.Drawing.Size(72, 16);
-			this.lbl_compationTab.TabIndex = 0;
-			this.lbl_compationTab.Text = "相手帳簿";
+			this.lbl_companionTab.AutoSize = true;
+			this.lbl_companionTab.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.lbl_companionTab.Location = new System.Drawing.Point(20, 201);
+			this.lbl_companionTab.Name = "lbl_companionTab";
+			this.lbl_companionTab.Size = new System.Drawing.Size(72, 16);
+			this.lbl_companionTab.TabIndex = 0;
+			this.lbl_companionTab.Text = "相手帳簿";
 			// 
-			// cmBox_compationTab
+			// cmBox_companionTab
 			// 
-			this.cmBox_compationTab.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cmBox_compationTab.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.cmBox_compationTab.FormattingEnabled = true;
-			this.cmBox_compationTab.Location = new System.Drawing.Point(23, 217);
-			this.cmBox_compationTab.Name = "cmBox_compationTab";
-			this.cmBox_compationTab.Size = new System.Drawing.Size(215, 24);
-			this.cmBox_compationTab.TabIndex = 30;
-			this.cmBox_compationTab.KeyDown += new System.Windows.Forms.KeyEventHandler(this.input_Control_KeyDown);
+			this.cmBox_companionTab.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmBox_companionTab.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.cmBox_companionTab.FormattingEnabled = true;
+			this.cmBox_companionTab.Location = new System.Drawing.Point(23, 217);
+			this.cmBox_companionTab.Name = "cmBox_companionTab";
+			this.cmBox_companionTab.Size = new System.Drawing.Size(215, 24);
+			this.cmBox_companionTab.TabIndex = 30;
+			this.cmBox_companionTab.KeyDown += new System.Windows.Forms.KeyEventHandler(this.input_Control_KeyDown);
 			// 
 			// lbl_taxingDistrict
 			// 
@@ -414,7 +414,7 @@ namespace ElnoZo
 			this.Controls.Add(this.btn_input);
 			this.Controls.Add(this.btn_change);
 			this.Controls.Add(this.cmBox_taxingDistrict);
-			this.Controls.Add(this.cmBox_compationTab);
+			this.Controls.Add(this.cmBox_companionTab);
 			this.Controls.Add(this.cmBox_memo);
 			this.Controls.Add(this.cmBox_AccountTitle);
 			this.Controls.Add(this.texBox_freeMemo);
@@ -426,7 +426,7 @@ namespace ElnoZo
 			this.Controls.Add(this.lbl_taxingDistrict);
 			this.Controls.Add(this.texBox_year);
 			this.Controls.Add(this.label2);
-			this.Controls.Add(this.lbl_compationTab);
+			this.Controls.Add(this.lbl_companionTab);
 			this.Controls.Add(this.lbl_memo);
 			this.Controls.Add(this.lbl_AccountTitle);
 			this.Controls.Add(this.label1);

@@ -136,10 +136,10 @@ namespace ElnoZo
 				texBox_freeMemo.Visible = false;
 			}
 
-			// Hidden by default; cmBox_compationTab_ItemSet shows it when the chosen title has a
+			// Hidden by default; cmBox_companionTab_ItemSet shows it when the chosen title has a
 			// counterpart tab.
-			lbl_compationTab.Visible	= false;
-			cmBox_compationTab.Visible	= false;
+			lbl_companionTab.Visible	= false;
+			cmBox_companionTab.Visible	= false;
 
 		//==============================
 		//費目リスト作成
@@ -277,7 +277,7 @@ namespace ElnoZo
 		//=============================
 			if (accountTitleList[this.cmBox_AccountTitle.SelectedIndex].intendTab == true)
 			{
-				this.cmBox_compationTab_ItemSet();
+				this.cmBox_companionTab_ItemSet();
 
 				if (InputOrChange == 1)
 				{
@@ -286,7 +286,7 @@ namespace ElnoZo
 					{
 						if (changeTransaction.idCompanionTab == tabList[i].id)
 						{
-							this.cmBox_compationTab.SelectedIndex = i;
+							this.cmBox_companionTab.SelectedIndex = i;
 						}
 					}
 				}
@@ -373,18 +373,18 @@ namespace ElnoZo
 		}
 
 		//相手勘定コンボボックスの候補リスト表示
-		private void cmBox_compationTab_ItemSet()
+		private void cmBox_companionTab_ItemSet()
 		{
 			tabList.Clear();
-			this.cmBox_compationTab.Items.Clear();
+			this.cmBox_companionTab.Items.Clear();
 
 			//相手勘定がある場合のみ
 			if (accountTitleList[this.cmBox_AccountTitle.SelectedIndex].intendTab == true)
 			{
 
 
-				this.lbl_compationTab.Visible	= true;
-				this.cmBox_compationTab.Visible = true;
+				this.lbl_companionTab.Visible	= true;
+				this.cmBox_companionTab.Visible = true;
 
 				for (uint i = 0; i < tabMgr.count; i++)
 				{
@@ -398,7 +398,7 @@ namespace ElnoZo
 							== data.kind)
 					{
 						tabList.Add(data);
-						this.cmBox_compationTab.Items.Add(data.name);
+						this.cmBox_companionTab.Items.Add(data.name);
 					}
 				}
 				// With no matching tab, both buttons stay disabled until a later call finds tabs
@@ -410,12 +410,12 @@ namespace ElnoZo
 					this.btn_change.Enabled = false;
 					return;
 				}
-				this.cmBox_compationTab.SelectedIndex = 0;
+				this.cmBox_companionTab.SelectedIndex = 0;
 			}
 			else
 			{
-				this.lbl_compationTab.Visible = false;
-				this.cmBox_compationTab.Visible = false;
+				this.lbl_companionTab.Visible = false;
+				this.cmBox_companionTab.Visible = false;
 			}
 
 			this.btn_input.Enabled	= true;
@@ -427,7 +427,7 @@ namespace ElnoZo
 			string id,strOrder;
 			uint idCompanionIntendAT	= 0;
 			uint idCompanionTab			= 0;
-			int compationTabKind		= 0;
+			int companionTabKind		= 0;
 
 			//入力チェック
 			if (!this.inputCheck())
@@ -438,7 +438,7 @@ namespace ElnoZo
 			DateTime today	= DateTime.Today;
 			// The visibility of the counterpart combo is the flag for "has a counterpart"; the
 			// same value is passed to add and change.
-			if(this.cmBox_compationTab.Visible == true)
+			if(this.cmBox_companionTab.Visible == true)
 			{
 				
 				//相手勘定科目
@@ -457,8 +457,8 @@ namespace ElnoZo
 				}
 
 				//相手帳簿
-				idCompanionTab		= tabList[cmBox_compationTab.SelectedIndex].id;
-				compationTabKind	= tabList[cmBox_compationTab.SelectedIndex].kind;
+				idCompanionTab		= tabList[cmBox_companionTab.SelectedIndex].id;
+				companionTabKind	= tabList[cmBox_companionTab.SelectedIndex].kind;
 			}
 
 			// Packs the date as year*10000 + month*100 + day, the same yyyymmdd layout read back
@@ -487,11 +487,11 @@ namespace ElnoZo
 
 					today.Year * 10000 + today.Month * 100 + today.Day,
 
-					this.cmBox_compationTab.Visible,
+					this.cmBox_companionTab.Visible,
 					idCompanionIntendAT,
 					idCompanionTab,
 					this.inputTabKind,
-					compationTabKind
+					companionTabKind
 					);
 
 				((MainForm)Owner).DISP();
@@ -524,11 +524,11 @@ namespace ElnoZo
 
 					today.Year * 10000 + today.Month * 100 + today.Day,
 
-					this.cmBox_compationTab.Visible,
+					this.cmBox_companionTab.Visible,
 					idCompanionIntendAT,
 					idCompanionTab,
 					this.inputTabKind,
-					compationTabKind
+					companionTabKind
 					);
 
 				((MainForm)Owner).DISP();
@@ -733,7 +733,7 @@ namespace ElnoZo
 			this.cmBox_memo_ItemSet();
 
 			//相手勘定
-			this.cmBox_compationTab_ItemSet();
+			this.cmBox_companionTab_ItemSet();
 
 			//BP欄の表示切替
 			this.dispBPArea_VisibleSet();
@@ -932,7 +932,7 @@ namespace ElnoZo
 		//=============================
 		//相手勘定コンボボックスの設定
 		//=============================
-			this.cmBox_compationTab_ItemSet();
+			this.cmBox_companionTab_ItemSet();
 
 		//==============================
 		//BP欄表示切替
