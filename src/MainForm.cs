@@ -35,9 +35,9 @@ namespace ElnoZo
         // 帳簿種類の名称と 借方・貸方 の表示（0:現金 1:小口現金 2:預金 3:売掛 4:ローン）
         private static readonly string[] KIND_NAME = { "現金", "小口現金", "預金", "売掛", "ローン" };
         private static readonly string[,] BP_NAME = {
-            { TabCST.RN_PAYMENT_IN, TabCST.RN_PAYMENT_OUT }, { TabCST.RN_DEPOSITING, TabCST.RN_HIDE },
-            { TabCST.RN_DEPOSITING, TabCST.RN_HIDE }, { TabCST.RN_SALES, TabCST.RN_DEPOSITING },
-            { TabCST.RN_STOCKING, TabCST.RN_PAY } };
+            { TabCST.RN_PAYMENT_IN, TabCST.RN_PAYMENT_OUT }, { TabCST.RN_DEPOSITING, TabCST.RN_WITHDRAWAL },
+            { TabCST.RN_DEPOSITING, TabCST.RN_WITHDRAWAL }, { TabCST.RN_SALES, TabCST.RN_DEPOSITING },
+            { TabCST.RN_BORROWING, TabCST.RN_PAY } };
 
         public MainForm()
         {

@@ -94,10 +94,10 @@ namespace ElnoZo
         /// <summary>
         /// The same text as RN_DEBTOR.
         /// </summary>
-        public const string RN_HIDE = "出金";
+        public const string RN_WITHDRAWAL = "出金";
         public const string RN_SALES = "売上";
 
-        public const string RN_STOCKING = "借入";
+        public const string RN_BORROWING = "借入";
         public const string RN_PAY = "支払";
 
     }

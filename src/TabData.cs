@@ -6,7 +6,7 @@ namespace ElnoZo
     public struct TabData
     {
         public uint id;             // データID,連番
-        public int kind;            // 帳簿種類 0:手元現金 1:銀行口座 2:信用カード 3:財布
+        public int kind;            // 帳簿種類 0:現金 1:小口現金 2:預金 3:売掛 4:ローン
         public string name;         // 帳簿名
         public decimal initialBalance;    // 初回残高
         public string memo;         // メモ
