@@ -101,13 +101,13 @@ namespace ElnoZo
         private void Btn_abstractEdit_Click(object sender, EventArgs e)
         {
             int returnvalue;
-            string __DUMMY1;
-            string __DUMMY2;
+            string errMsg;
+            string logMsg;
             uint key;
             AccountTitleData data;
             uint cursorRow = uint.Parse(DGV.CurrentRow.Index.ToString());
             key = uint.Parse(DGV["費目データＩＤ", DGV.CurrentRow.Index].Value.ToString());
-            accountTitleMgrRef.getById(out __DUMMY1, out __DUMMY2, out data, key);
+            accountTitleMgrRef.getById(out errMsg, out logMsg, out data, key);
 
             //　摘要編集画面を開く
             AccountTitleCfgForm_C301 accountTitleCfgForm_C301 = new AccountTitleCfgForm_C301(data, data.name);
@@ -118,7 +118,7 @@ namespace ElnoZo
             if (returnvalue == 1)
             {
                 //　摘要の設定
-                accountTitleMgrRef.setMemoList(out __DUMMY1, out __DUMMY2, key, accountTitleCfgForm_C301.AccountTitleMemoList);
+                accountTitleMgrRef.setMemoList(out errMsg, out logMsg, key, accountTitleCfgForm_C301.AccountTitleMemoList);
                 DISP();
                 // DISP clears and rebuilds every row, which loses the selection, so the row index
                 // saved before the dialog is selected again. The visible "No" column is used
@@ -142,8 +142,8 @@ namespace ElnoZo
         {
             int returnvalue;
             uint flg = 0;
-            string __DUMMY1;
-            string __DUMMY2;
+            string errMsg;
+            string logMsg;
             AccountTitleData data = new AccountTitleData();
             uint cursorRow = 0;
             // With no categories the grid has no rows and CurrentRow is null, so the row is only
@@ -161,8 +161,8 @@ namespace ElnoZo
             if (returnvalue == 1)
                 {
                 //　費目名追加
-                accountTitleMgrRef.add(out __DUMMY1,
-                                       out __DUMMY2,
+                accountTitleMgrRef.add(out errMsg,
+                                       out logMsg,
                                        accountTitleCfgForm_C351.AccountTitleName,
                                        accountTitleCfgForm_C351.AccountTitleKeyWord,
                                        accountTitleCfgForm_C351.AccountTitleCASHChecked,
@@ -195,13 +195,13 @@ namespace ElnoZo
         private void Btn_edit_Click(object sender, EventArgs e)
         {
             int returnvalue;
-            string __DUMMY1;
-            string __DUMMY2;
+            string errMsg;
+            string logMsg;
             AccountTitleData data;
             uint cursorRow = uint.Parse(DGV.CurrentRow.Index.ToString());
             uint key;
             key = uint.Parse((string)DGV.SelectedRows[0].Cells["費目データＩＤ"].Value);
-            accountTitleMgrRef.getById(out __DUMMY1, out __DUMMY2, out data, key);
+            accountTitleMgrRef.getById(out errMsg, out logMsg, out data, key);
 
             //　費目名変更画面を開く
             AccountTitleCfgForm_C351 accountTitleCfgForm_C351 = new AccountTitleCfgForm_C351(data, 1, state, accountTitleMgrRef, transactionDataMgrRef, key);
@@ -211,8 +211,8 @@ namespace ElnoZo
             if (returnvalue == 1)
             {
                 //　費目名変更
-                accountTitleMgrRef.change(out __DUMMY1,
-                                          out __DUMMY2, 
+                accountTitleMgrRef.change(out errMsg,
+                                          out logMsg, 
                                           key, 
                                           accountTitleCfgForm_C351.AccountTitleName, 
                                           accountTitleCfgForm_C351.AccountTitleKeyWord, 
@@ -269,13 +269,13 @@ namespace ElnoZo
         private void Btn_delete_Click(object sender, EventArgs e)
         {
             int returnvalue;
-            string __DUMMY1;
-            string __DUMMY2;
-            AccountTitleData accountTitleDat;
+            string errMsg;
+            string logMsg;
+            AccountTitleData accountTitleData;
             uint key = uint.Parse((string)DGV["費目データＩＤ", DGV.CurrentRow.Index].Value);
-            accountTitleMgrRef.getById(out __DUMMY1, out __DUMMY2, out accountTitleDat, key);
+            accountTitleMgrRef.getById(out errMsg, out logMsg, out accountTitleData, key);
             //　「現金」「預金」「ローン」は削除できない
-            if (accountTitleDat.intendTab)
+            if (accountTitleData.intendTab)
             {
                 MessageBox.Show("費目「現金」「預金」「ローン」は削除できません", "確認");
                 return;
@@ -286,7 +286,7 @@ namespace ElnoZo
             // stops the deletion.
             for (uint i = 0; i < transactionDataMgrRef.count; i++)
             {
-                transactionDataMgrRef.getByOrder(out __DUMMY1, out __DUMMY2, out transactionData, i);
+                transactionDataMgrRef.getByOrder(out errMsg, out logMsg, out transactionData, i);
                 if (key == transactionData.idAccountTitle)
                 {
                     MessageBox.Show("この費目は使用中なので、削除できません", "確認");
@@ -302,8 +302,8 @@ namespace ElnoZo
             }
 
             //　費目の削除
-            accountTitleMgrRef.delete(out __DUMMY1,
-                                      out __DUMMY2,
+            accountTitleMgrRef.delete(out errMsg,
+                                      out logMsg,
                                       key);
             DISP();
         }
@@ -317,8 +317,8 @@ namespace ElnoZo
         /// </summary>
         private void Btn_up_Click(object sender, EventArgs e)
         {
-            string __DUMMY1;
-            string __DUMMY2;
+            string errMsg;
+            string logMsg;
             uint my_key = 0;
             uint ot_key = 0;
             uint ot_row = 0;
@@ -332,7 +332,7 @@ namespace ElnoZo
                 ot_key = uint.Parse((string)DGV["費目データＩＤ", (int)ot_row].Value);
                 // changeOrder receives the same state that DISP passes to getByOrder, which lists
                 // the rows.
-                accountTitleMgrRef.changeOrder(out __DUMMY1, out __DUMMY2, ot_key, my_key, state);
+                accountTitleMgrRef.changeOrder(out errMsg, out logMsg, ot_key, my_key, state);
                 DISP();
                 // The cursor follows the moved category to its new row.
                 DGV.CurrentCell = DGV["No", (int)ot_row];
@@ -344,8 +344,8 @@ namespace ElnoZo
         /// </summary>
         private void Btn_down_Click(object sender, EventArgs e)
         {
-            string __DUMMY1;
-            string __DUMMY2;
+            string errMsg;
+            string logMsg;
             uint my_key = 0;
             uint ot_key = 0;
             uint ot_row = 0;
@@ -360,7 +360,7 @@ namespace ElnoZo
             {
                 my_key = uint.Parse((string)DGV.SelectedRows[0].Cells["費目データＩＤ"].Value);
                 ot_key = uint.Parse((string)DGV["費目データＩＤ", (int)ot_row].Value);
-                accountTitleMgrRef.changeOrder(out __DUMMY1, out __DUMMY2, ot_key, my_key, state);
+                accountTitleMgrRef.changeOrder(out errMsg, out logMsg, ot_key, my_key, state);
                 DISP();
                 DGV.CurrentCell = DGV["No", (int)ot_row];
             }
@@ -375,8 +375,8 @@ namespace ElnoZo
         /// </summary>
         private void Btn_use_Click(object sender, EventArgs e)
         {
-            string __DUMMY1;
-            string __DUMMY2;
+            string errMsg;
+            string logMsg;
             AccountTitleData accountTitleData;
             uint key;
             string name;
@@ -391,7 +391,7 @@ namespace ElnoZo
             int __DUMMY3 = DGV.CurrentRow.Index;
             cursorRow = uint.Parse(__DUMMY3.ToString());
             key = uint.Parse((string)DGV.SelectedRows[0].Cells["費目データＩＤ"].Value);
-            accountTitleMgrRef.getById(out __DUMMY1, out __DUMMY2, out accountTitleData, key);
+            accountTitleMgrRef.getById(out errMsg, out logMsg, out accountTitleData, key);
             name = accountTitleData.name;
             keyWord = accountTitleData.keyword;
             CASH = accountTitleData.CfgCash.use;
@@ -438,8 +438,8 @@ namespace ElnoZo
                 default:
                     break;
             }
-            accountTitleMgrRef.change(out __DUMMY1,
-                                      out __DUMMY2,
+            accountTitleMgrRef.change(out errMsg,
+                                      out logMsg,
                                       key,
                                       name,
                                       keyWord,
@@ -884,13 +884,13 @@ namespace ElnoZo
             uint i;
             AccountTitleData accountTitleData;
             DataRow row;
-            string __DUMMY1;
-            string __DUMMY2;
+            string errMsg;
+            string logMsg;
 
             int dispBPArea = 0;
             uint no;
-            string __dispBPArea_出金表示 = "";
-            string __dispBPArea_入金表示 = "";
+            string debtorMark = "";
+            string creditorMark = "";
             bool tabUse = true;
 
             //　データの削除
@@ -900,8 +900,8 @@ namespace ElnoZo
             for (i = 0; i < accountTitleMgrRef.count; i++)
             {
                 row = DGV_DATA.Tables["AccountTitleCfg"].NewRow();
-                accountTitleMgrRef.getByOrder(out __DUMMY1,
-                                              out __DUMMY2,
+                accountTitleMgrRef.getByOrder(out errMsg,
+                                              out logMsg,
                                               out accountTitleData,
                                               state,
                                               i);
@@ -958,16 +958,16 @@ namespace ElnoZo
                 switch (dispBPArea)
                 {
                     case 0:
-                        __dispBPArea_出金表示 = "○";
-                        __dispBPArea_入金表示 = "";
+                        debtorMark = "○";
+                        creditorMark = "";
                         break;
                     case 1:
-                        __dispBPArea_出金表示 = "";
-                        __dispBPArea_入金表示 = "○";
+                        debtorMark = "";
+                        creditorMark = "○";
                         break;
                     case 2:
-                        __dispBPArea_出金表示 = "○";
-                        __dispBPArea_入金表示 = "○";
+                        debtorMark = "○";
+                        creditorMark = "○";
                         break;
                     default:
                         break;
@@ -976,8 +976,8 @@ namespace ElnoZo
                 row["No"] = no.ToString();
                 row["費目"] = accountTitleData.name;
                 row["短縮ID"] = accountTitleData.keyword;
-                row["出金"] = __dispBPArea_出金表示;
-                row["入金"] = __dispBPArea_入金表示;
+                row["出金"] = debtorMark;
+                row["入金"] = creditorMark;
                 row["費目データＩＤ"] = accountTitleData.id.ToString();
                 row["使用/不使用"] = tabUse.ToString();
 

@@ -232,22 +232,22 @@ namespace ElnoZo
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        /// <param name="a">入力する対象のアカウントタイトル</param>
-        /// <param name="M">フォームのモード(0:追加　1:変更)</param>
-        /// <param name="s">状態(0:現金出納帳  1:小口現金出納帳　2:当座預金出納帳　3:売掛帳　4:借入金帳) </param>
-        /// <param name="am">親が保有するアカウントタイトル登録データ管理クラスのアドレス</param>
+        /// <param name="data">入力する対象のアカウントタイトル</param>
+        /// <param name="mode">フォームのモード(0:追加　1:変更)</param>
+        /// <param name="state">状態(0:現金出納帳  1:小口現金出納帳　2:当座預金出納帳　3:売掛帳　4:借入金帳) </param>
+        /// <param name="accountTitleMgr">親が保有するアカウントタイトル登録データ管理クラスのアドレス</param>
         /// <param name="transactionDataMgr">親が保有する取引データ管理クラスのアドレス</param>
-        /// <param name="ID">アカウントタイトルのID(費目データの番号ではない)</param>
-        public AccountTitleCfgForm_C351(AccountTitleData a, int M, int s, AccountTitleMgr am, TransactionDataMgr transactionDataMgr, uint ID)
+        /// <param name="id">アカウントタイトルのID(費目データの番号ではない)</param>
+        public AccountTitleCfgForm_C351(AccountTitleData data, int mode, int state, AccountTitleMgr accountTitleMgr, TransactionDataMgr transactionDataMgr, uint id)
         {
             InitializeComponent();
 
-            Data = a;
-            state = s;
-            accountTitleMgrRef = am;
-            MODE = M;
+            Data = data;
+            this.state = state;
+            accountTitleMgrRef = accountTitleMgr;
+            MODE = mode;
             transactionDataMgrRef = transactionDataMgr;
-            id = ID;
+            this.id = id;
             STATUS_CHANGE();
         }
         #endregion

@@ -442,10 +442,10 @@ namespace ElnoZo
         /// </summary>
         private void TextChanged_MoneyInput(object sender, EventArgs e)
         {
-            string strStock = ((TextBox)sender).Text;
+            string strInput = ((TextBox)sender).Text;
 
             //入力制御
-            if (strStock != "" && strStock != "-" && StrCheck.isMoney(strStock) != true)
+            if (strInput != "" && strInput != "-" && StrCheck.isMoney(strInput) != true)
             {
                 ((TextBox)sender).Text = this.strTempMoneyInput;
             }

@@ -44,10 +44,10 @@ namespace ElnoZo
 			UpDown_LineChartYear.Value     = year;
 
 			// 月のコンボボックス設定
-			string  index;
-			string  path;
+			string  errMsg;
+			string  logMsg;
 			CompanyData cData;
-			dataset.companyData.get(out index, out path, out cData);
+			dataset.companyData.get(out errMsg, out logMsg, out cData);
 
 			cmBox_CircularChart.Items.Clear();
 			cmBox_CircularChart.Items.Add("全て");
@@ -78,11 +78,11 @@ namespace ElnoZo
 			outgoAccountTitleList.Clear();
 			cmBox_LineChartOutgo.Items.Clear();
 
-			string index;
-			string path;
+			string errMsg;
+			string logMsg;
 			AccountTitleData atData;
 			CompanyData cData;
-			dataset.companyData.get(out index, out path, out cData);
+			dataset.companyData.get(out errMsg, out logMsg, out cData);
 			// Dates are yyyymmdd integers. With cutoff 31 the term is the calendar year. Otherwise
 			// it runs from the day after the cutoff in the previous December to the cutoff in this
 			// December, e.g. year 2024, cutoff 20 gives 20231221 to 20241220.
@@ -102,10 +102,10 @@ namespace ElnoZo
 			// with intendTab set are skipped.
 			for (uint count = 0; count < dataset.accountTitle.count; count++)
 			{
-				dataset.accountTitle.getByOrder(out index, out path, out atData, 0, count);
+				dataset.accountTitle.getByOrder(out errMsg, out logMsg, out atData, 0, count);
 				if (atData.intendTab == false)
 				{
-					dataset.getSearchData(out index, out path, out lstTrBuf, true, 0, false, atData.id, false, "", false, "", true, termStart, termEnd, false, 0, 0);
+					dataset.getSearchData(out errMsg, out logMsg, out lstTrBuf, true, 0, false, atData.id, false, "", false, "", true, termStart, termEnd, false, 0, 0);
 					if (lstTrBuf.Count != 0)
 					{
 						if ((atData.CfgCash.dispBPArea == 2) || (atData.CfgCash.dispBPArea == 0))
@@ -145,8 +145,8 @@ namespace ElnoZo
 
 			decimal sum;
 
-			string                 index;
-			string                 path;
+			string                 errMsg;
+			string                 logMsg;
 			CompanyData            cData;
 			AccountTitleData       atData;
 			TabData                tbData;
@@ -156,7 +156,7 @@ namespace ElnoZo
 			// 月 " - 2"したのが表示月（翌年２月 → " - 1", 翌年１月 →  年度ベースのため"0", 当年度１２月 → "1", ...）
 			int pos = (int)cmBox_CircularChart.SelectedIndex - 2;
 
-			dataset.companyData.get(out index, out path, out cData);
+			dataset.companyData.get(out errMsg, out logMsg, out cData);
 
 			//  期間開始日と終了日をセット
 			if (cmBox_CircularChart.SelectedIndex == 0)
@@ -200,7 +200,7 @@ namespace ElnoZo
 			dataCircularChart.Clear();
 			for (count = 0; count < dataset.accountTitle.count; count++)
 			{
-				dataset.accountTitle.getByOrder(out index, out path, out atData, 0, count);
+				dataset.accountTitle.getByOrder(out errMsg, out logMsg, out atData, 0, count);
 				if (atData.intendTab == false)
 				{
 					// Categories on both sides (2) are always included; one-sided ones only when
@@ -209,13 +209,13 @@ namespace ElnoZo
 						((atData.CfgCash.dispBPArea == 0) && radioBtn_Income_CircularChart.Checked) ||
 						((atData.CfgCash.dispBPArea == 1) && radioBtn_Outgo_CircularChart.Checked))
 					{
-						dataset.getSearchData(out index, out path, out trBuf, true, 0, false, atData.id, false, "", false, "", true, termStart, termEnd, false, 0, 0);
+						dataset.getSearchData(out errMsg, out logMsg, out trBuf, true, 0, false, atData.id, false, "", false, "", true, termStart, termEnd, false, 0, 0);
 						if (trBuf.Count != 0)
 						{
 							sum = 0;
 							for (int count2 = 0; count2 < trBuf.Count; count2++)
 							{
-								dataset.tab.getById(out index, out path, out tbData, trBuf[count2].idTab);
+								dataset.tab.getById(out errMsg, out logMsg, out tbData, trBuf[count2].idTab);
 								// Income sums the creditor side and spending the debtor side. The
 								// sides swap when the transaction's tab has kind 4.
 								if (radioBtn_Income_CircularChart.Checked == true)
@@ -290,13 +290,13 @@ namespace ElnoZo
 				return;
 			}
 
-			string       index;
-			string       path;
+			string       errMsg;
+			string       logMsg;
 			CompanyData  cData;
 
 			Font fontTitle = new Font("MS UI Gothic", 12, FontStyle.Bold);
 
-			dataset.companyData.get(out index, out path, out cData);
+			dataset.companyData.get(out errMsg, out logMsg, out cData);
 
 			// タイトル作成
 			// "n年度 全収入／全支出"　OR  "n年nn月度 収入／支出"
@@ -410,13 +410,13 @@ namespace ElnoZo
 			// データ作成
 			make_CircularChartData();
 
-			string       index;
-			string       path;
+			string       errMsg;
+			string       logMsg;
 			CompanyData  cData;
 
 			Font fontTitle = new Font("MS UI Gothic", 16, FontStyle.Bold);
 
-			dataset.companyData.get(out index, out path, out cData);
+			dataset.companyData.get(out errMsg, out logMsg, out cData);
 
 			// タイトル作成
 			// "n年度 全収入／全支出"　OR  "n年nn月度 収入／支出"
@@ -461,11 +461,11 @@ namespace ElnoZo
 		    int termStart = 0;
 			int termEnd   = 0;
 
-			LineChartData redData = new LineChartData();
+			LineChartData lcData = new LineChartData();
 			decimal sum;
 
-			string                 index;
-			string                 path;
+			string                 errMsg;
+			string                 logMsg;
 			CompanyData            cData;
 			AccountTitleData       atData;
 			TabData                tbData;
@@ -492,7 +492,7 @@ namespace ElnoZo
 				// pie chart's months 1 to 12.
 				int pos = count - 1;
 
-				dataset.companyData.get(out index, out path, out cData);
+				dataset.companyData.get(out errMsg, out logMsg, out cData);
 
 				//  期間開始日と終了日をセット
 				if (cData.cutoffDate == 31)
@@ -519,12 +519,12 @@ namespace ElnoZo
 				{
 					atData = outgoAccountTitleList[cmBox_LineChartOutgo.SelectedIndex];
 				}
-				dataset.getSearchData(out index, out path, out trBuf, true, 0, false, atData.id, false, "", false, "", true, termStart, termEnd, false, 0, 0);
+				dataset.getSearchData(out errMsg, out logMsg, out trBuf, true, 0, false, atData.id, false, "", false, "", true, termStart, termEnd, false, 0, 0);
 
 				sum = 0;
 				for (count2 = 0; count2 < trBuf.Count; count2++)
 				{
-					dataset.tab.getById(out index, out path, out tbData, trBuf[count2].idTab);
+					dataset.tab.getById(out errMsg, out logMsg, out tbData, trBuf[count2].idTab);
 					if (radioBtn_Income_LineChart.Checked == true)
 					{
 						sum += (tbData.kind == 4) ? trBuf[count2].creditor : trBuf[count2].debtor;
@@ -536,12 +536,12 @@ namespace ElnoZo
 				}
 
 				// X軸ラベルのセットアップ
-				redData.labelX = termEnd.ToString().Substring(0, 4) + "/" + termEnd.ToString().Substring(4, 2);
+				lcData.labelX = termEnd.ToString().Substring(0, 4) + "/" + termEnd.ToString().Substring(4, 2);
 
 				// 当該年月のデータを線グラフのデータ作成用のリストに登録する
-				redData.num = sum;
+				lcData.num = sum;
 				// Each point is labelled from termEnd as yyyy/mm, e.g. 20240325 gives "2024/03".
-				dataLineChart.Add(redData);
+				dataLineChart.Add(lcData);
 			}
 		}
 

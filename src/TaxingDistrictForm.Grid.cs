@@ -53,7 +53,7 @@ namespace ElnoZo
         {
             TaxingDistrictData data;
             DataRow orow;
-            string res, accident;
+            string errMsg, logMsg;
             uint index, number;
 
             string strRound;
@@ -70,7 +70,7 @@ namespace ElnoZo
                 orow = DGV_DATA.Tables["TD_C301"].NewRow();
 
                 //データ取得
-                taxingDistrictMgrRef.getByOrder(out res, out accident, out data, index);
+                taxingDistrictMgrRef.getByOrder(out errMsg, out logMsg, out data, index);
 
                 //No
                 number = index + 1;

@@ -29,71 +29,71 @@ namespace ElnoZo
         private void Btn_add_Click(object sender, EventArgs e)
         {
             DialogResult res;
-            uint i;
+            uint row;
 
             TaxingDistrictData data;
             data = new TaxingDistrictData();
 
             //追加前に選択行を保持しておく（追加前に選択行がない場合は0とする）
-            i = 0;
+            row = 0;
 
             // With no categories the grid has no current row, so the selection is read only when
             // the list is not empty.
             if (taxingDistrictMgrRef.count != 0)
             {
-                i = uint.Parse(DGV.CurrentRow.Index.ToString());
+                row = uint.Parse(DGV.CurrentRow.Index.ToString());
             }
 
-            string accidented, reservation;
+            string errMsg, logMsg;
 
-            TaxingDistrictForm_C301 b = new TaxingDistrictForm_C301(data, 0);
+            TaxingDistrictForm_C301 f = new TaxingDistrictForm_C301(data, 0);
             
-            res = b.ShowDialog(this);
+            res = f.ShowDialog(this);
 
             if (res == DialogResult.OK)
             {
                 //登録データ
-                taxingDistrictMgrRef.add(out accidented, out reservation,
-                    b.TaxingDistrictName, b.TaxingDistrictKeyWord, b.TaxingDistrictTax, b.TaxingDistrictRounding);
+                taxingDistrictMgrRef.add(out errMsg, out logMsg,
+                    f.TaxingDistrictName, f.TaxingDistrictKeyWord, f.TaxingDistrictTax, f.TaxingDistrictRounding);
                 DISP();
 
                 // DISP has rebuilt the grid, so the cursor is put back on the row that was
                 // selected before the add, unless that was the first row.
-                if (i != 0)
+                if (row != 0)
                 {
-                    DGV.CurrentCell = DGV["No", (int)i];
+                    DGV.CurrentCell = DGV["No", (int)row];
                 }
             }
 
-            b.Close();
-            b.Dispose();
+            f.Close();
+            f.Dispose();
         }
 
         //--- 変更ボタン
         private void Btn_chg_Click(object sender, EventArgs e)
         {
-            uint i;
+            uint id;
             uint row;
-            DialogResult j;
+            DialogResult res;
             TaxingDistrictData data;
 
             row = uint.Parse(DGV.CurrentRow.Index.ToString());
 
             // The id comes from the hidden column rather than the row number, because the manager
             // looks categories up by id.
-            i = uint.Parse(DGV.SelectedRows[0].Cells["課税区分データＩＤ"].Value.ToString());
+            id = uint.Parse(DGV.SelectedRows[0].Cells["課税区分データＩＤ"].Value.ToString());
 
-            string s, r;
+            string errMsg, logMsg;
 
-            taxingDistrictMgrRef.getById(out s, out r, out data, i);
+            taxingDistrictMgrRef.getById(out errMsg, out logMsg, out data, id);
 
             TaxingDistrictForm_C301 f = new TaxingDistrictForm_C301(data, 1);
 
-            j = f.ShowDialog(this);
+            res = f.ShowDialog(this);
 
-            if (j == DialogResult.OK)
+            if (res == DialogResult.OK)
             {
-                taxingDistrictMgrRef.change(out s, out r, i,
+                taxingDistrictMgrRef.change(out errMsg, out logMsg, id,
                     f.TaxingDistrictName, f.TaxingDistrictKeyWord, f.TaxingDistrictTax, f.TaxingDistrictRounding);
                 DISP();
 
@@ -131,14 +131,14 @@ namespace ElnoZo
                 return;
             }
 
-            uint index;
+            uint id;
 
             // The category is deleted by the id in the current row's hidden column.
-            index = uint.Parse(DGV["課税区分データＩＤ", DGV.CurrentRow.Index].Value.ToString());
+            id = uint.Parse(DGV["課税区分データＩＤ", DGV.CurrentRow.Index].Value.ToString());
 
-            string accident, reservation;
+            string errMsg, logMsg;
 
-            taxingDistrictMgrRef.delete(out accident, out reservation, index);
+            taxingDistrictMgrRef.delete(out errMsg, out logMsg, id);
             DISP();
         }
 
@@ -147,7 +147,7 @@ namespace ElnoZo
         {
             uint no, no2;
             uint id, id2;
-            string accident, reservation;
+            string errMsg, logMsg;
 
             int index;
 
@@ -164,7 +164,7 @@ namespace ElnoZo
 
                 // Swaps the two categories by id. After DISP the moved item sits at no2, so the
                 // cursor follows it there.
-                taxingDistrictMgrRef.changeOrder(out accident, out reservation, id, id2);
+                taxingDistrictMgrRef.changeOrder(out errMsg, out logMsg, id, id2);
                 DISP();
 
                 DGV.CurrentCell = DGV["No", (int)no2];
@@ -176,7 +176,7 @@ namespace ElnoZo
         {
             uint no, no2;
             uint id, id2;
-            string accident, reservation;
+            string errMsg, logMsg;
 
             int index;
 
@@ -191,7 +191,7 @@ namespace ElnoZo
                 id = uint.Parse(DGV.SelectedRows[0].Cells["課税区分データＩＤ"].Value.ToString());
                 id2 = uint.Parse(DGV["課税区分データＩＤ", (int)no2].Value.ToString());
 
-                taxingDistrictMgrRef.changeOrder(out accident, out reservation, id, id2);
+                taxingDistrictMgrRef.changeOrder(out errMsg, out logMsg, id, id2);
 
                 DISP();
 

@@ -53,7 +53,7 @@ namespace ElnoZo
 			inputTabId						= editTabId;
 			inputTabKind					= editTabKind;
 
-			string id,strOrder;
+			string errMsg,logMsg;
 
 		//==============================
 		//変更・入力切り分け
@@ -77,7 +77,7 @@ namespace ElnoZo
 
 				// changeTransaction is loaded only here; later uses are guarded by InputOrChange
 				// == 1.
-				transactionDataMgr.getById(out id,out strOrder,out changeTransaction,idChangeData,editTabId);
+				transactionDataMgr.getById(out errMsg,out logMsg,out changeTransaction,idChangeData,editTabId);
 			}
 
 		//=============================
@@ -120,7 +120,7 @@ namespace ElnoZo
 			this.texBox_day.Text		= date.Day.ToString();
 			this.dateTimePicker1.Value	= date;
 
-			companyDataMgr.get(out id,out strOrder,out companyData);
+			companyDataMgr.get(out errMsg,out logMsg,out companyData);
 			// The free item field appears only when the company data enables it, and then takes
 			// the company's label.
 			if (companyData.useFreeItem == true)
@@ -148,7 +148,7 @@ namespace ElnoZo
 			for (uint i = 0; i < accountTitleMgr.count; i++)
 			{
 				AccountTitleData	data;
-				accountTitleMgr.getByOrder(out id,out strOrder, out data, inputTabKind, i);
+				accountTitleMgr.getByOrder(out errMsg,out logMsg, out data, inputTabKind, i);
 
 				switch (inputTabKind)
 				{
@@ -196,7 +196,7 @@ namespace ElnoZo
 			for (uint i = 0; i < taxingDistrictMgr.count; i++)
 			{
 				TaxingDistrictData data;
-				taxingDistrictMgr.getByOrder(out id,out strOrder,out data,i);
+				taxingDistrictMgr.getByOrder(out errMsg,out logMsg,out data,i);
 				taxingDistrictList.Add(data);
 			}
 			for (int i = 0; i < taxingDistrictList.Count; i++)
@@ -389,8 +389,8 @@ namespace ElnoZo
 				for (uint i = 0; i < tabMgr.count; i++)
 				{
 					TabData data;
-					string id,strOrder;
-					tabMgr.getByOrder(out id,out strOrder, out data, i);
+					string errMsg,logMsg;
+					tabMgr.getByOrder(out errMsg,out logMsg, out data, i);
 					// Lists only tabs other than the one being entered into, and only those of the
 					// kind the chosen title points to.
 					if (data.id != inputTabId
@@ -424,7 +424,7 @@ namespace ElnoZo
 
 		private void Btn_input_Click(object sender, EventArgs e)
 		{
-			string id,strOrder;
+			string errMsg,logMsg;
 			uint idCompanionIntendAT	= 0;
 			uint idCompanionTab			= 0;
 			int companionTabKind		= 0;
@@ -447,7 +447,7 @@ namespace ElnoZo
 				// idCompanionIntendAT stays 0 when none does.
 				for (uint i = 0; i < this.accountTitleMgr.count; i++)
 				{
-					this.accountTitleMgr.getByOrder(out id,out strOrder, out data, 0, i);
+					this.accountTitleMgr.getByOrder(out errMsg,out logMsg, out data, 0, i);
 					if (data.intendTab == true
 						&& data.tabKind == inputTabKind)
 					{
@@ -474,7 +474,7 @@ namespace ElnoZo
 				// decimal.Parse uses NumberStyles.Number, which accepts the comma grouping that
 				// Leave_MoneyInput puts back into the amount boxes.
 				transactionDataMgr.add	( 
-					out id,out strOrder,
+					out errMsg,out logMsg,
 					dateInt,
 					this.cmBox_memo.Text,
 					this.texBox_freeMemo.Text,
@@ -510,7 +510,7 @@ namespace ElnoZo
 			else if (sender.Equals(this.btn_change))
 			{
 				transactionDataMgr.change(	
-					out id,out strOrder,
+					out errMsg,out logMsg,
 					this.changeTransaction.id,
 					dateInt,
 					this.cmBox_memo.Text,
