@@ -86,7 +86,7 @@ namespace ElnoZo
         /// <summary>
         /// 閉じるボタン押した時
         /// </summary>
-        private void button6_Click(object sender, EventArgs e)
+        private void Btn_close_Click(object sender, EventArgs e)
         {
             Close();                //フォームの表示を消す
         }
@@ -669,7 +669,7 @@ namespace ElnoZo
             this.Btn_close.TabIndex = 8;
             this.Btn_close.Text = "閉じる";
             this.Btn_close.UseVisualStyleBackColor = true;
-            this.Btn_close.Click += new System.EventHandler(this.button6_Click);
+            this.Btn_close.Click += new System.EventHandler(this.Btn_close_Click);
             // 
             // Btn_delete
             // 

@@ -248,7 +248,7 @@ namespace ElnoZo
 			this.pictureBox_LineChart.Size = new System.Drawing.Size(764, 440);
 			this.pictureBox_LineChart.TabIndex = 1;
 			this.pictureBox_LineChart.TabStop = false;
-			this.pictureBox_LineChart.Paint += new System.Windows.Forms.PaintEventHandler(this.pictureBox_LineChart_Paint_1);
+			this.pictureBox_LineChart.Paint += new System.Windows.Forms.PaintEventHandler(this.pictureBox_LineChart_Paint);
 			// 
 			// tabPage_CircularChart
 			// 

@@ -546,7 +546,7 @@ namespace ElnoZo
 		}
 
 		// Picture Paintメソッド
-		private void pictureBox_LineChart_Paint_1(object sender, PaintEventArgs e)
+		private void pictureBox_LineChart_Paint(object sender, PaintEventArgs e)
 		{
 			// データ作成
 			make_LineChartData();

@@ -157,7 +157,7 @@ namespace ElnoZo
             this.chkBox_SearchMemo.TabIndex = 1;
             this.chkBox_SearchMemo.Text = "摘要欄に含む文字で絞込む";
             this.chkBox_SearchMemo.UseVisualStyleBackColor = true;
-            this.chkBox_SearchMemo.CheckedChanged += new System.EventHandler(this.Check3_CheckedChanged);
+            this.chkBox_SearchMemo.CheckedChanged += new System.EventHandler(this.chkBox_SearchMemo_CheckedChanged);
             // 
             // gpBox3
             // 
@@ -189,7 +189,7 @@ namespace ElnoZo
             this.chkBox_SearchFreeMemo.TabIndex = 1;
             this.chkBox_SearchFreeMemo.Text = "自由項目に含む文字で絞込む";
             this.chkBox_SearchFreeMemo.UseVisualStyleBackColor = true;
-            this.chkBox_SearchFreeMemo.CheckedChanged += new System.EventHandler(this.Check4_CheckedChanged);
+            this.chkBox_SearchFreeMemo.CheckedChanged += new System.EventHandler(this.chkBox_SearchFreeMemo_CheckedChanged);
             // 
             // chkBox_SearchDate
             // 
@@ -204,7 +204,7 @@ namespace ElnoZo
             this.chkBox_SearchDate.TabIndex = 1;
             this.chkBox_SearchDate.Text = "期間で絞込む";
             this.chkBox_SearchDate.UseVisualStyleBackColor = true;
-            this.chkBox_SearchDate.CheckedChanged += new System.EventHandler(this.Check5_CheckedChanged);
+            this.chkBox_SearchDate.CheckedChanged += new System.EventHandler(this.chkBox_SearchDate_CheckedChanged);
             // 
             // Lb1
             // 
@@ -325,7 +325,7 @@ namespace ElnoZo
             this.chkBox_SearchInputDate.TabIndex = 1;
             this.chkBox_SearchInputDate.Text = "データの入力日で絞込む";
             this.chkBox_SearchInputDate.UseVisualStyleBackColor = true;
-            this.chkBox_SearchInputDate.CheckedChanged += new System.EventHandler(this.Check6_CheckedChanged);
+            this.chkBox_SearchInputDate.CheckedChanged += new System.EventHandler(this.chkBox_SearchInputDate_CheckedChanged);
             // 
             // MainForm_C301
             // 

@@ -127,7 +127,7 @@ namespace ElnoZo
 
         }
 
-        private void Check3_CheckedChanged(object sender, EventArgs e)
+        private void chkBox_SearchMemo_CheckedChanged(object sender, EventArgs e)
         {
             if (chkBox_SearchMemo.Checked == true)
             {
@@ -139,7 +139,7 @@ namespace ElnoZo
             }
         }
 
-        private void Check4_CheckedChanged(object sender, EventArgs e)
+        private void chkBox_SearchFreeMemo_CheckedChanged(object sender, EventArgs e)
         {
             if (chkBox_SearchFreeMemo.Checked == true)
             {
@@ -151,7 +151,7 @@ namespace ElnoZo
             }
         }
 
-        private void Check5_CheckedChanged(object sender, EventArgs e)
+        private void chkBox_SearchDate_CheckedChanged(object sender, EventArgs e)
         {
             if (chkBox_SearchDate.Checked == true)
             {
@@ -165,7 +165,7 @@ namespace ElnoZo
             }
         }
 
-        private void Check6_CheckedChanged(object sender, EventArgs e)
+        private void chkBox_SearchInputDate_CheckedChanged(object sender, EventArgs e)
         {
             if (chkBox_SearchInputDate.Checked == true)
             {
