@@ -100,22 +100,22 @@ namespace ElnoZo
         /// </summary>
         private void Btn_abstractEdit_Click(object sender, EventArgs e)
         {
-            int returnvalue;
+            DialogResult returnvalue;
             string errMsg;
             string logMsg;
             uint key;
             AccountTitleData data;
-            uint cursorRow = uint.Parse(DGV.CurrentRow.Index.ToString());
+            uint cursorRow = (uint)DGV.CurrentRow.Index;
             key = uint.Parse(DGV["費目データＩＤ", DGV.CurrentRow.Index].Value.ToString());
             accountTitleMgrRef.getById(out errMsg, out logMsg, out data, key);
 
             //　摘要編集画面を開く
             AccountTitleCfgForm_C301 accountTitleCfgForm_C301 = new AccountTitleCfgForm_C301(data, data.name);
-            // A result of 1 is DialogResult.OK; any other result discards the dialog's changes.
-            returnvalue = (int)accountTitleCfgForm_C301.ShowDialog(this);
+            // Any result other than OK discards the dialog's changes.
+            returnvalue = accountTitleCfgForm_C301.ShowDialog(this);
 
             //　状態確認
-            if (returnvalue == 1)
+            if (returnvalue == DialogResult.OK)
             {
                 //　摘要の設定
                 accountTitleMgrRef.setMemoList(out errMsg, out logMsg, key, accountTitleCfgForm_C301.AccountTitleMemoList);
@@ -140,7 +140,7 @@ namespace ElnoZo
         /// </summary>
         private void Btn_add_Click(object sender, EventArgs e)
         {
-            int returnvalue;
+            DialogResult returnvalue;
             uint flg = 0;
             string errMsg;
             string logMsg;
@@ -150,15 +150,15 @@ namespace ElnoZo
             // read when count is non-zero.
             if (accountTitleMgrRef.count != 0)
             {
-                cursorRow = uint.Parse(DGV.CurrentRow.Index.ToString());
+                cursorRow = (uint)DGV.CurrentRow.Index;
             }
 
             //　費目名追加画面を開く
             AccountTitleCfgForm_C351 accountTitleCfgForm_C351 = new AccountTitleCfgForm_C351(data, 0, state, accountTitleMgrRef, transactionDataMgrRef, flg);
-            returnvalue = (int)accountTitleCfgForm_C351.ShowDialog(this);
+            returnvalue = accountTitleCfgForm_C351.ShowDialog(this);
 
             //　状態確認
-            if (returnvalue == 1)
+            if (returnvalue == DialogResult.OK)
                 {
                 //　費目名追加
                 accountTitleMgrRef.add(out errMsg,
@@ -194,21 +194,21 @@ namespace ElnoZo
         /// </summary>
         private void Btn_edit_Click(object sender, EventArgs e)
         {
-            int returnvalue;
+            DialogResult returnvalue;
             string errMsg;
             string logMsg;
             AccountTitleData data;
-            uint cursorRow = uint.Parse(DGV.CurrentRow.Index.ToString());
+            uint cursorRow = (uint)DGV.CurrentRow.Index;
             uint key;
             key = uint.Parse((string)DGV.SelectedRows[0].Cells["費目データＩＤ"].Value);
             accountTitleMgrRef.getById(out errMsg, out logMsg, out data, key);
 
             //　費目名変更画面を開く
             AccountTitleCfgForm_C351 accountTitleCfgForm_C351 = new AccountTitleCfgForm_C351(data, 1, state, accountTitleMgrRef, transactionDataMgrRef, key);
-            returnvalue = (int)accountTitleCfgForm_C351.ShowDialog(this);
+            returnvalue = accountTitleCfgForm_C351.ShowDialog(this);
 
             //　状態確認
-            if (returnvalue == 1)
+            if (returnvalue == DialogResult.OK)
             {
                 //　費目名変更
                 accountTitleMgrRef.change(out errMsg,
@@ -268,7 +268,7 @@ namespace ElnoZo
         /// </summary>
         private void Btn_delete_Click(object sender, EventArgs e)
         {
-            int returnvalue;
+            DialogResult returnvalue;
             string errMsg;
             string logMsg;
             AccountTitleData accountTitleData;
@@ -295,8 +295,8 @@ namespace ElnoZo
             }
 
             // The message box offers only Yes and No; only Yes goes on to delete.
-            returnvalue = (int)MessageBox.Show("費目を削除します。\n宜しいですか？", "確認", MessageBoxButtons.YesNo);
-            if (returnvalue == (int)DialogResult.No)
+            returnvalue = MessageBox.Show("費目を削除します。\n宜しいですか？", "確認", MessageBoxButtons.YesNo);
+            if (returnvalue == DialogResult.No)
             {
                 return;
             }
@@ -322,7 +322,7 @@ namespace ElnoZo
             uint my_key = 0;
             uint ot_key = 0;
             uint ot_row = 0;
-            ot_row = uint.Parse(DGV.CurrentRow.Index.ToString());
+            ot_row = (uint)DGV.CurrentRow.Index;
             ot_row -= 1;
             // ot_row is computed before this check but only used inside it, so the first row never
             // moves up.
@@ -350,13 +350,12 @@ namespace ElnoZo
             uint ot_key = 0;
             uint ot_row = 0;
             uint my_row = 0;
-            int __DUMMY3 = DGV.CurrentRow.Index;
-            my_row = uint.Parse(__DUMMY3.ToString());
-            ot_row = uint.Parse(DGV.CurrentRow.Index.ToString());
+            my_row = (uint)DGV.CurrentRow.Index;
+            ot_row = (uint)DGV.CurrentRow.Index;
             ot_row += 1;
             // The last row cannot move down. Comparing with count works because DISP adds exactly
             // one grid row per category and the grid allows no user-added row.
-            if ((my_row) != (accountTitleMgrRef.count - 1))
+            if (my_row != accountTitleMgrRef.count - 1)
             {
                 my_key = uint.Parse((string)DGV.SelectedRows[0].Cells["費目データＩＤ"].Value);
                 ot_key = uint.Parse((string)DGV["費目データＩＤ", (int)ot_row].Value);
@@ -388,8 +387,7 @@ namespace ElnoZo
             bool PAYABLE;
             int BalanceState;
             uint cursorRow;
-            int __DUMMY3 = DGV.CurrentRow.Index;
-            cursorRow = uint.Parse(__DUMMY3.ToString());
+            cursorRow = (uint)DGV.CurrentRow.Index;
             key = uint.Parse((string)DGV.SelectedRows[0].Cells["費目データＩＤ"].Value);
             accountTitleMgrRef.getById(out errMsg, out logMsg, out accountTitleData, key);
             name = accountTitleData.name;
@@ -421,19 +419,19 @@ namespace ElnoZo
             switch (state)
             {
                 case 0:
-                    CASH = (accountTitleData.CfgCash.use) ? false : true;
+                    CASH = !accountTitleData.CfgCash.use;
                     break;
                 case 1:
-                    PETTY_CASH = (accountTitleData.CfgPettyCash.use) ? false : true;
+                    PETTY_CASH = !accountTitleData.CfgPettyCash.use;
                     break;
                 case 2:
-                    CREDIT = (accountTitleData.CfgCredit.use) ? false : true;
+                    CREDIT = !accountTitleData.CfgCredit.use;
                     break;
                 case 3:
-                    CREDIT_SALES = (accountTitleData.CfgCreditSales.use) ? false : true;
+                    CREDIT_SALES = !accountTitleData.CfgCreditSales.use;
                     break;
                 case 4:
-                    PAYABLE = (accountTitleData.CfgPayable.use) ? false : true;
+                    PAYABLE = !accountTitleData.CfgPayable.use;
                     break;
                 default:
                     break;

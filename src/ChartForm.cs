@@ -154,7 +154,7 @@ namespace ElnoZo
 			uint                   count;
 
 			// 月 " - 2"したのが表示月（翌年２月 → " - 1", 翌年１月 →  年度ベースのため"0", 当年度１２月 → "1", ...）
-			int pos = (int)cmBox_CircularChart.SelectedIndex - 2;
+			int pos = cmBox_CircularChart.SelectedIndex - 2;
 
 			dataset.companyData.get(out errMsg, out logMsg, out cData);
 
@@ -391,7 +391,7 @@ namespace ElnoZo
 			// Same A4 landscape setup as printing, so the preview matches the printed page.
 			foreach (PaperSize ps in printDocument_CircularChart.PrinterSettings.PaperSizes)
 			{
-				if (ps.Kind == System.Drawing.Printing.PaperKind.A4)
+				if (ps.Kind == PaperKind.A4)
 				{
 					printDocument_CircularChart.DefaultPageSettings.PaperSize = ps;
 					printDocument_CircularChart.DefaultPageSettings.Landscape = true;
@@ -692,7 +692,7 @@ namespace ElnoZo
 		{
 			foreach (PaperSize ps in printDocument_LineChart.PrinterSettings.PaperSizes)
 			{
-				if (ps.Kind == System.Drawing.Printing.PaperKind.A4)
+				if (ps.Kind == PaperKind.A4)
 				{
 					printDocument_LineChart.DefaultPageSettings.PaperSize = ps;
 					printDocument_LineChart.DefaultPageSettings.Landscape = true;

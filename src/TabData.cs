@@ -147,7 +147,7 @@ namespace ElnoZo
             errMsg = "";
             logMsg = "";
 
-            TabData tabData = new TabData();
+            TabData tabData;
 
             int ret_id;
             int ret = listCheck( id, out ret_id );
@@ -251,9 +251,7 @@ namespace ElnoZo
                 return 3;
             }
 
-            TabData exTabData = new TabData();
-
-            exTabData = listData[ret_id_2];
+            TabData exTabData = listData[ret_id_2];
 
             listData[ret_id_2] = listData[ret_id_1];
 

@@ -41,7 +41,7 @@ namespace ElnoZo
             // the list is not empty.
             if (taxingDistrictMgrRef.count != 0)
             {
-                row = uint.Parse(DGV.CurrentRow.Index.ToString());
+                row = (uint)DGV.CurrentRow.Index;
             }
 
             string errMsg, logMsg;
@@ -77,7 +77,7 @@ namespace ElnoZo
             DialogResult res;
             TaxingDistrictData data;
 
-            row = uint.Parse(DGV.CurrentRow.Index.ToString());
+            row = (uint)DGV.CurrentRow.Index;
 
             // The id comes from the hidden column rather than the row number, because the manager
             // looks categories up by id.
@@ -152,10 +152,10 @@ namespace ElnoZo
             int index;
 
             index = DGV.CurrentRow.Index;
-            no = uint.Parse(index.ToString());
+            no = (uint)index;
             // On row 0 this subtraction wraps around to uint.MaxValue, but no2 is used only inside
             // the guard below.
-            no2 = uint.Parse(DGV.CurrentRow.Index.ToString()) - 1;
+            no2 = (uint)DGV.CurrentRow.Index - 1;
 
             if (no != 0)
             {
@@ -182,8 +182,8 @@ namespace ElnoZo
 
             index = DGV.CurrentRow.Index;
 
-            no = uint.Parse(index.ToString());
-            no2 = uint.Parse(DGV.CurrentRow.Index.ToString()) + 1;
+            no = (uint)index;
+            no2 = (uint)DGV.CurrentRow.Index + 1;
 
             // The last row has no lower neighbour to swap with.
             if (no != taxingDistrictMgrRef.count - 1)

@@ -35,8 +35,8 @@ namespace ElnoZo
             logMsg = "";
             writeFile.Write(id);
             writeFile.Write(date);
-            writeFile.Write(global::CompLib.StrConv.encryptionXor(memo));
-            writeFile.Write(global::CompLib.StrConv.encryptionXor(freeMemo));
+            writeFile.Write(CompLib.StrConv.encryptionXor(memo));
+            writeFile.Write(CompLib.StrConv.encryptionXor(freeMemo));
             writeFile.Write(idTab);
             writeFile.Write(idAccountTitle);
             writeFile.Write(idTaxingDistrict);
@@ -63,8 +63,8 @@ namespace ElnoZo
             logMsg = "";
             id = readFile.ReadUInt32();
             date = readFile.ReadInt32();
-            memo = global::CompLib.StrConv.encryptionXor(readFile.ReadString());
-            freeMemo = global::CompLib.StrConv.encryptionXor(readFile.ReadString());
+            memo = CompLib.StrConv.encryptionXor(readFile.ReadString());
+            freeMemo = CompLib.StrConv.encryptionXor(readFile.ReadString());
             idTab = readFile.ReadUInt32();
             idAccountTitle = readFile.ReadUInt32();
             idTaxingDistrict = readFile.ReadUInt32();
@@ -270,9 +270,7 @@ namespace ElnoZo
             errMsg = "";
             logMsg = "";
             TransactionData oldData;
-            oldData = new TransactionData();
             TransactionData newData;
-            newData = new TransactionData();
             int retValue;               // リターン値
             int pos1 = 0;                 // 操作帳簿Pos
             int pos2 = 0;                 // 相手方帳簿Pos
@@ -328,12 +326,11 @@ namespace ElnoZo
             }
 
             //! 相手帳簿の処理
-            if (oldData.companionTab == false && (companionTab) != false)       // 単独 →  相手帳簿使用
+            if (oldData.companionTab == false && companionTab)       // 単独 →  相手帳簿使用
             {
                 //! 新規データ作成
                 TransactionData        CompanionNewData;
 
-                CompanionNewData = new TransactionData();
                 CompanionNewData = newData;
 
                 // 持ちものを入れ換え
@@ -355,7 +352,7 @@ namespace ElnoZo
                 //! リストに追加
                 listData.Insert(pos1 + 1, CompanionNewData);
             }
-            else if (oldData.companionTab && (companionTab) != false)           // 相手帳簿使用 → 相手帳簿使用
+            else if (oldData.companionTab && companionTab)           // 相手帳簿使用 → 相手帳簿使用
             {
                 //! 相手側のデータ変更
                 retValue = findPos(id, oldData.idCompanionTab, out pos2);
@@ -366,7 +363,6 @@ namespace ElnoZo
 
                 TransactionData        CompanionNewData;
 
-                CompanionNewData = new TransactionData();
                 CompanionNewData = newData;
 
                 //! 所持情報を入れ換える
@@ -409,7 +405,7 @@ namespace ElnoZo
                     listData.Insert(pos1, CompanionNewData);
                 }
             }
-            else if (oldData.companionTab && (companionTab) == false)           // 相手帳簿使用 → ソロ使用
+            else if (oldData.companionTab && companionTab == false)           // 相手帳簿使用 → ソロ使用
             {
                 //! 相手側のデータを探す
                 retValue = findPos(id, oldData.idCompanionTab, out n);
@@ -499,7 +495,6 @@ namespace ElnoZo
             int pos_1 = 0;              // 変更後の順番
             int pos_2 = 0;              // 変更前の順番
             TransactionData        data;
-            data = new TransactionData();
 
             //! 変更しようとしている場所を探す
             retValue = findPos(id_1, idTab_1, out pos_1);

@@ -308,7 +308,7 @@ namespace ElnoZo
 
 			// Mono は DataGridView のハンドル作成時に自動生成の列を作り直すので、設定する前にハンドルを作っておく
 			IntPtr handle = DGV_AccountTitle.Handle;
-			DGV_AccountTitle.DataSource = (DataSet)DGV_ACCOUNTTITLE_DATA;
+			DGV_AccountTitle.DataSource = DGV_ACCOUNTTITLE_DATA;
 			DGV_AccountTitle.DataMember = "Main";
 			// The narrowest width allowed hides INDEX until TextUpdate sets it invisible.
 			DGV_AccountTitle.Columns["INDEX"].Width = DGV_AccountTitle.Columns["INDEX"].MinimumWidth;
@@ -324,7 +324,7 @@ namespace ElnoZo
 			DGV_TAX_DATA.Tables["Main"].Columns.Add("キーワード");
 
 			handle = DGV_Tax.Handle;
-			DGV_Tax.DataSource = (DataSet)DGV_TAX_DATA;
+			DGV_Tax.DataSource = DGV_TAX_DATA;
 			DGV_Tax.DataMember = "Main";
 			DGV_Tax.Columns["INDEX"].Width = DGV_Tax.Columns["INDEX"].MinimumWidth;
 			DGV_Tax.Columns["名称"].Width = 130;
