@@ -18,7 +18,7 @@ namespace ElnoZo
         public uint idTaxingDistrict;   // 課税区分id
         public decimal debtor;          // 借方金額
         public decimal creditor;        // 貸方金額
-        public int dateInput;             // 日付入力フラグ
+        public int dateInput;             // 入力日  ※yyyymmddのフォーマット
         public bool companionTab;       // 相手帳簿使用フラグ
         public uint idCompanionTab;     // 相手帳簿id
 
@@ -106,7 +106,7 @@ namespace ElnoZo
         }
 
         /// <summary>
-        /// コストラクタ
+        /// コンストラクタ
         /// </summary>
         public TransactionDataMgr()
         {
@@ -127,7 +127,7 @@ namespace ElnoZo
         /// <param name="idTaxingDistrict">課税区分Id</param>
         /// <param name="debtor">借方金額</param>
         /// <param name="creditor">貸方金額</param>
-        /// <param name="dateInput">日付入力フラグ</param>
+        /// <param name="dateInput">入力日</param>
         /// <param name="companionTab">相手帳簿使用フラグ</param>
         /// <param name="idCompanionAccountTitle">相手費目Id</param>
         /// <param name="idCompanionTab">相手帳簿Id</param>
@@ -255,7 +255,7 @@ namespace ElnoZo
         /// <param name="idTaxingDistrict">課税区分Id</param>
         /// <param name="debtor">借方金額</param>
         /// <param name="creditor">貸方金額</param>
-        /// <param name="dateInput">日付入力フラグ</param>
+        /// <param name="dateInput">入力日</param>
         /// <param name="companionTab">相手帳簿使用フラグ</param>
         /// <param name="idCompanionAccountTitle">相手費目Id</param>
         /// <param name="idCompanionTab">相手帳簿Id</param>
