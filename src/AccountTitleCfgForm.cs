@@ -141,7 +141,7 @@ namespace ElnoZo
         private void Btn_add_Click(object sender, EventArgs e)
         {
             DialogResult returnvalue;
-            uint flg = 0;
+            uint id = 0;
             string errMsg;
             string logMsg;
             AccountTitleData data = new AccountTitleData();
@@ -154,7 +154,7 @@ namespace ElnoZo
             }
 
             //　費目名追加画面を開く
-            AccountTitleCfgForm_C351 accountTitleCfgForm_C351 = new AccountTitleCfgForm_C351(data, 0, state, accountTitleMgrRef, transactionDataMgrRef, flg);
+            AccountTitleCfgForm_C351 accountTitleCfgForm_C351 = new AccountTitleCfgForm_C351(data, 0, state, accountTitleMgrRef, transactionDataMgrRef, id);
             returnvalue = accountTitleCfgForm_C351.ShowDialog(this);
 
             //　状態確認
