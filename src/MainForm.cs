@@ -103,6 +103,7 @@ namespace ElnoZo
             string errMsg, logMsg;
             TabData data;
 
+            searchForm?.Dispose();
             searchForm = null;
             tabCtrl.TabPages.Clear();
             for (uint i = 0; i < dataset.tab.count; i++)
@@ -295,11 +296,13 @@ namespace ElnoZo
                 return;
             }
 
-            BasicInfoForm f = new BasicInfoForm();
-            f.ShowDialog(this);
-            if (f.dialogIsOk)
+            using (BasicInfoForm f = new BasicInfoForm())
             {
-                newBook(f.company, f.cutoffDate, f.initialBalance, f.password, f.filePath);
+                f.ShowDialog(this);
+                if (f.dialogIsOk)
+                {
+                    newBook(f.company, f.cutoffDate, f.initialBalance, f.password, f.filePath);
+                }
             }
         }
 
@@ -310,11 +313,13 @@ namespace ElnoZo
                 return;
             }
 
-            OpenFileDialog f = new OpenFileDialog();
-            f.Filter = TabCST.TITLE + "（*.CKK1）|*.CKK1";
-            if (f.ShowDialog(this) == DialogResult.OK)
+            using (OpenFileDialog f = new OpenFileDialog())
             {
-                openBook(f.FileName);
+                f.Filter = TabCST.TITLE + "（*.CKK1）|*.CKK1";
+                if (f.ShowDialog(this) == DialogResult.OK)
+                {
+                    openBook(f.FileName);
+                }
             }
         }
 
@@ -335,8 +340,11 @@ namespace ElnoZo
         //--- 取引データ入力・変更画面（mode 0:入力 1:変更）
         private void showTransactionForm(int mode, TabData tab, uint id)
         {
-            new TransactionDataForm(dataset.transaction, dataset.tab, dataset.accountTitle, dataset.taxingDistrict, dataset.companyData,
-                mode, tab.kind, tab.id, id).ShowDialog(this);
+            using (TransactionDataForm f = new TransactionDataForm(dataset.transaction, dataset.tab, dataset.accountTitle, dataset.taxingDistrict, dataset.companyData,
+                mode, tab.kind, tab.id, id))
+            {
+                f.ShowDialog(this);
+            }
         }
 
         private void menu_input_Click(object sender, EventArgs e)
@@ -390,6 +398,10 @@ namespace ElnoZo
             {
                 search(f);
             }
+            else
+            {
+                f.Dispose();
+            }
         }
 
         /// <summary>
@@ -397,25 +409,31 @@ namespace ElnoZo
         /// </summary>
         public void search(MainForm_C301 f)
         {
+            searchForm?.Dispose();
             searchForm = f;
             DISP();
         }
 
         private void menu_searchClear_Click(object sender, EventArgs e)
         {
+            searchForm?.Dispose();
             searchForm = null;
             DISP();
         }
 
         private void tabCtrl_SelectedIndexChanged(object sender, EventArgs e)
         {
+            searchForm?.Dispose();
             searchForm = null;
             DISP();
         }
 
         private void menu_chart_Click(object sender, EventArgs e)
         {
-            new ChartForm(dataset, DateTime.Today.Year).ShowDialog(this);
+            using (ChartForm f = new ChartForm(dataset, DateTime.Today.Year))
+            {
+                f.ShowDialog(this);
+            }
         }
 
         #endregion
@@ -424,13 +442,19 @@ namespace ElnoZo
 
         private void menu_accountTitle_Click(object sender, EventArgs e)
         {
-            new AccountTitleCfgForm(dataset.accountTitle, dataset.transaction).ShowDialog(this);
+            using (AccountTitleCfgForm f = new AccountTitleCfgForm(dataset.accountTitle, dataset.transaction))
+            {
+                f.ShowDialog(this);
+            }
             DISP();
         }
 
         private void menu_taxingDistrict_Click(object sender, EventArgs e)
         {
-            new TaxingDistrictForm(dataset.taxingDistrict, dataset.transaction).ShowDialog(this);
+            using (TaxingDistrictForm f = new TaxingDistrictForm(dataset.taxingDistrict, dataset.transaction))
+            {
+                f.ShowDialog(this);
+            }
             DISP();
         }
 
@@ -440,10 +464,12 @@ namespace ElnoZo
             TabData data;
             dataset.tab.getCashData(out errMsg, out logMsg, out data);
 
-            MainForm_C351 f = new MainForm_C351(data);
-            if (f.ShowDialog(this) == DialogResult.OK)
+            using (MainForm_C351 f = new MainForm_C351(data))
             {
-                changeCash(f);
+                if (f.ShowDialog(this) == DialogResult.OK)
+                {
+                    changeCash(f);
+                }
             }
         }
 
@@ -476,10 +502,12 @@ namespace ElnoZo
 
         private void menu_addTab_Click(object sender, EventArgs e)
         {
-            MainForm_C352 f = new MainForm_C352(new TabData(), 0);
-            if (f.ShowDialog(this) == DialogResult.OK)
+            using (MainForm_C352 f = new MainForm_C352(new TabData(), 0))
             {
-                addTab(f);
+                if (f.ShowDialog(this) == DialogResult.OK)
+                {
+                    addTab(f);
+                }
             }
         }
 
@@ -504,12 +532,14 @@ namespace ElnoZo
                 return;
             }
 
-            MainForm_C352 f = new MainForm_C352(tab, 1);
-            if (f.ShowDialog(this) == DialogResult.OK)
+            using (MainForm_C352 f = new MainForm_C352(tab, 1))
             {
-                string errMsg, logMsg;
-                dataset.tab.change(out errMsg, out logMsg, tab.id, f.TabName, f.InitialBalance, f.Memo, f.CutoffDate, f.PayMonth, f.PayDate);
-                setTabPages(tab.id);
+                if (f.ShowDialog(this) == DialogResult.OK)
+                {
+                    string errMsg, logMsg;
+                    dataset.tab.change(out errMsg, out logMsg, tab.id, f.TabName, f.InitialBalance, f.Memo, f.CutoffDate, f.PayMonth, f.PayDate);
+                    setTabPages(tab.id);
+                }
             }
         }
 
